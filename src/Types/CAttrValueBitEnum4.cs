@@ -1,0 +1,69 @@
+using global::Types;
+using Debugger.Detail;
+
+namespace DeviceDriver.Types
+{
+    /// <summary>
+    /// Object representing the value of BitEnum4 Attribute in helper.exe (half DDL)
+	///  frame communication read/write always from LSB to MSB, endcoding DD spec
+    /// </summary>
+    public class CAttrValueBitEnum4:CAttrValueUnsignedInteger4,IAttrValueBitEnum4	// 
+	{
+		#region =====================IAttrValueSingleValueBase==================
+		/// <summary>
+		/// No extra reference fields exist here, so the base chain is all that runs.
+		/// </summary>
+		protected override void RefClone()
+		{
+			base.RefClone();
+		}
+		#endregion =====================IAttrValueSingleValueBase==================
+
+		#region =====================IValueObject===========
+		#endregion
+		#region =====CONSTRUCTION==========================================
+		/// <summary>
+		/// The stored value starts at zero, set by the base constructor.
+		/// </summary>
+		internal CAttrValueBitEnum4()
+		{
+		}
+
+        /// <summary>
+        /// The bits are kept as a plain uint. Nothing here splits the value into single bits or
+        /// checks which bits are allowed.
+        /// </summary>
+        internal CAttrValueBitEnum4(uint newValue)
+            :
+            base(newValue)
+        {
+        }
+        #endregion =====CONSTRUCTION=====
+        #region =======IAttrVariableType Member Functions=======================
+		/// <summary>
+		/// Only the base type differs from the four-byte parent, which reports through Fail for
+		/// this method.
+		/// </summary>
+		public override tParamType GetBaseType()
+		{
+			return(tParamType.BIT_ENUM);
+		}
+
+		#endregion =======IAttrVariableType Member Functions=======================
+
+		#region =======IAttrValueSingleValueBase=======================
+
+		#endregion ====IAttrValueSingleValueBase=======================	
+
+		#region =====IAttrVariableType Member Functions======================		
+		/// <summary>
+		/// Returns the interface type, so code that compares types sees IAttrValueBitEnum4 and not
+		/// this class.
+		/// </summary>
+		public override System.Type GetType()
+		{
+			return(typeof(global::Types.IAttrValueBitEnum4));
+		}
+        #endregion IAttrVariableType Member Functions
+    }
+}
