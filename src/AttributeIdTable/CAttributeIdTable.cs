@@ -1,6 +1,5 @@
 using DeviceDriver.Types;
 using log4net;
-using CommonInterfaces.Core;
 
 namespace DeviceDriver.AttributeIdTable
 {

@@ -2,7 +2,6 @@ using System;
 using log4net;
 
 using SDKFFPROTOCOLLib;
-using McFunction;
 
 namespace DeviceDriver.SDKFFProtocolLib
 {

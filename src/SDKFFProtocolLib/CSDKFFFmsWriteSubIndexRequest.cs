@@ -1,7 +1,6 @@
 using log4net;
 
 using SDKFFPROTOCOLLib;
-using McFunction;
 
 namespace DeviceDriver.SDKFFProtocolLib
 {

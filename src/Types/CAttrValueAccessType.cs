@@ -1,6 +1,5 @@
 using log4net;
 using Types;
-using Debugger.Detail;
 
 namespace DeviceDriver.Types
 {

@@ -1,5 +1,4 @@
 using Types;
-using Debugger.Detail;
 
 namespace DeviceDriver.Types
 {

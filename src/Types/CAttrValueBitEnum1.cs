@@ -1,5 +1,4 @@
 using global::Types;
-using Debugger.Detail;
 
 namespace DeviceDriver.Types
 {

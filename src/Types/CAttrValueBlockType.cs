@@ -1,7 +1,6 @@
 using System;
 using log4net;
 using global::Types;
-using Debugger.Detail;
 
 namespace DeviceDriver.Types
 {

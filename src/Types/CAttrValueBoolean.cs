@@ -3,7 +3,6 @@ namespace DeviceDriver.Types
 	using System;
 	using log4net;
 	using global::Types;
-	using Debugger.Detail;
 
     /// <summary>
     /// Object representing the value of Boolean Attribute in helper.exe (half DDL)

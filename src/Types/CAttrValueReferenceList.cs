@@ -1,4 +1,3 @@
-using Debugger.Detail;
 
 namespace DeviceDriver.Types
 {

@@ -1,6 +1,5 @@
 using System;
 using global::Types;
-using Debugger.Detail;
 
 namespace DeviceDriver.Types
 {

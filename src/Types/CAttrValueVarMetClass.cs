@@ -1,6 +1,5 @@
 using log4net;
 using global::Types;
-using Debugger.Detail;
 
 namespace DeviceDriver.Types
 {

@@ -3,7 +3,6 @@ using log4net;
 
 namespace DeviceDriver.Types
 {
-    using Debugger.Detail;
     using global::Types;
 
     /// <summary>
