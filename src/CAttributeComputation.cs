@@ -1,7 +1,5 @@
 namespace DeviceDriver
 {
-    using DeviceDriver.AttributeComputation.HelperFunctions.MScript;
-    using DeviceDriver.AttributeComputation.DDFunctions;
     using global::Types;
 
     namespace AttributeComputation
@@ -13,13 +11,8 @@ namespace DeviceDriver
         /// observers. Every read and write uses the same idx, so the unit is always derived from,
         /// and stored into, the same online or offline data set.
         /// </summary>
-        public class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
+        public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
         {
-            /// <summary>
-            /// Source of every parameter read in this class. The handlers reach it through the
-            /// static "me" argument rather than through "this".
-            /// </summary>
-            private DeviceDriver.DeviceInteraction.CProducerConsumer m_DeviceInteraction;
             /**
             <summary>
             S+M attribute computation method StartCompute for the attribute <c>CorCalcDensTb_0_PARAM31_DENSITYPARACAREXPCOEFLIN_cil_constant_unit_attr</c>.

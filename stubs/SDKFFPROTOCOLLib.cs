@@ -27,3 +27,18 @@ namespace SDKFFPROTOCOLLib
         object ReplyData { get; set; }
     }
 }
+
+namespace SDKFFPROTOCOLLib
+{
+    /// <summary>
+    /// The FMS services of the protocol library that carry a request to the field device.
+    /// Each returns 0 on success, otherwise the FMS error code.
+    /// </summary>
+    public interface ISDKFFFms
+    {
+        int Read(uint vfdHandle, uint index, uint subIndex, int length, out byte[] data);
+        int WriteIndex(ISDKFFFmsWriteIndexRequest request);
+        int WriteSubIndex(ISDKFFFmsWriteSubIndexRequest request);
+        int GetOd(ISDKFFFmsGetOdRequest request);
+    }
+}

@@ -1,12 +1,5 @@
-using CCSModelHelper;
 using Types;
-using CwBase;
-using TagProcessing;
-using FFSecDefs;
 using DeviceDriver.Types;
-using DeviceDriver.Coupler;
-using DeviceDriver.Device;
-using DeviceDriver.DataConfig;
 using DeviceDriver.DeviceInteraction;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,10 +1,6 @@
-using DeviceDriver.Attribute;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Parameters;
 using DeviceDriver.Types;
 using Types;
-using DeviceDriver.ComJita5;
-using GenericDDKernel;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,12 +1,8 @@
-using BasicHelper;
-using DeviceDriver.HelperLibrary;
-using DeviceDriver.VisualStudioProxy;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver;
 using Types;
-using CommunicationTypes;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,30 +1,8 @@
-using EDDIExceptions;
 using Types;
 using DeviceDriver;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.AccessPoints;
-using DeviceDriver.AccessMethod;
-using DeviceDriver.BlockCommunication;
-using DeviceDriver.CollectionObjects;
-using DeviceDriver.Schedule;
-using DeviceCommunication.ProcessImage;
-using BaseCacheClasses;
-using DeviceDriver.FDI;
-using FDIForms;
-using CWFormsInterfaces;
-using CWFormsImplementations;
-using IEC61804_3;
-using IEC61804_3.BasicTypes;
-using DHTCache.Networking;
-using DeviceDriver.Extensions;
-using ParameterSet;
-using Extensions.BaseExtensions;
-using DeviceDriver.Networking;
 using DeviceDriver.AttributeComputation;
-using DDMethods;
 
-using DHTCache.Caching;
-using ParameterSet.Files;
 
 
 
@@ -36,14 +14,10 @@ namespace DeviceDriver.AttributeComputation
 /// This class operates as attribute computation and as AttributeComputationFunction factory.
 /// </summary>
 /// <version>1.0</version>
-public partial class CAttributeComputation : DeviceDriver.IAttributeComputationDirect_ForDDMethods
+public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 {
 
 
-    ///<summary>
-    ///Internal pointer to global interaction module.
-    ///</summary>
-    private DeviceDriver.DeviceInteraction.CProducerConsumer m_DeviceInteraction;
 
     /// <summary>
     /// Sets the handling of PARAM3 to READ_ACCESS or NORMAL from the current values of other

@@ -1,8 +1,6 @@
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using Types;
-using LogActivate;
-using FF_Helper;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -3,7 +3,6 @@ using DeviceDriver.Types;
 using Types;
 
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.RepresentationLayer;
 using DeviceDriver.AttributeComputation;
 
 

@@ -1,9 +1,6 @@
 using SDKFFPROTOCOLLib;
-using DeviceDriver.Mapping;
 using DeviceDriver;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.RuntimeInterface;
-using DeviceDriver.DeviceDescription;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.Types;
 using Types;

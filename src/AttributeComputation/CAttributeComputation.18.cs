@@ -1,12 +1,8 @@
 namespace DeviceDriver.AttributeComputation
 {
 using global::Types;
-using Exceptions;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.HelperFunctions;
-using DeviceDriver.Tools;
 using DeviceDriver.Types;
-using DeviceDriver.ValueObjects;
 
 public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMethods   
 {

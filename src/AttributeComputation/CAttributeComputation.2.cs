@@ -1,9 +1,6 @@
 using Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DeviceServices;
 using DeviceDriver.Types;
-using pUnversioned;
-using DeviceDriver.Metadata;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -2,14 +2,7 @@ using System.Linq;
 // ReSharper disable RedundantUsingDirective
 using DeviceDriver.Types;
 using Types;
-using DebugLayer;
-using MethodGetUserDecided;
-using CommunicationDriver;
-using DeviceDriver.DataExchange;
-using DeviceDriver.DeviceParameter;
-using DeviceDriver.DataExchange.AttrDev;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.MethodInteraction;
 // ReSharper restore RedundantUsingDirective
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,8 +1,5 @@
 using Types;
 using DeviceDriver.Types;
-using CircularObservableProperty;
-using DeviceDriver.Utilities;
-using CrossCompile;
 using DeviceDriver.DeviceInteraction;
 
 namespace DeviceDriver.AttributeComputation

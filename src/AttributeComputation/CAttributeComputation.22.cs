@@ -2,15 +2,7 @@
 
 using Types;
 
-using DeviceDriver.AttributeComputation.Base;
-using DeviceDriver.DataHandling;
-using DeviceDriver.DD;
-using DeviceDriver.DD.Structure;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Error;
-using DeviceDriver.Operational;
-using DeviceDriver.Recording;
-using DeviceDriver.Symbol;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation

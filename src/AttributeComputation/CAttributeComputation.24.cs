@@ -1,25 +1,8 @@
 using Types;
 using DeviceDriver;
 using DeviceDriver.Types;
-using DeviceDriverAccess.Device;
-using DevAccessSDC = DeviceDriverAccess.Device.SDC;
-using DeviceDriver.Attributes;
-using DeviceDriver.ParameterContainers;
-using DeviceDriver.Tables;
-using DeviceDriver.HandlingsList;
-using DeviceDriver.BasicTypes;
-using DeviceDriver.AddonObjects;
-using DeviceDriver.Exceptions;
-using DeviceDriver.StructuralDataObjects;
-using DeviceDriver.Interfaces;
-using DeviceDriver.Variables;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Operations;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.InternalDDObjects;
-using DeviceDriver.Conversions;
-using DeviceDriver.Macros;
-using DeviceDriver.ServiceInterfacesNormalUpload;
 
 namespace DeviceDriver.AttributeComputation
 {

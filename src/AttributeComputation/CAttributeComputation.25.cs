@@ -1,7 +1,6 @@
 using Types;
 using DeviceDriver;
 using DeviceDriver.Types;
-using DeviceDriver.DatabaseAccess;
 using DeviceDriver.DeviceInteraction;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,12 +1,5 @@
-using Actions_Space;
-using DebuggerLayer;
 using Types;
-using EDDLBuiltInTypes;
-using Actions_Space.Behaviours_Selector;
-using DeviceDriver.Parameters;
 using DeviceDriver.Types;
-using DeviceDriver.RequestId;
-using EDDLStandardBuiltInFunctions;
 
 // DO NOT CHANGE THE ENCODING OF THIS FILE
 

@@ -1,13 +1,9 @@
 using System;
 
 using DeviceDriver.Types;
-using DeviceDriver.AssemblyBlocks;
 using Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.SDC62Access;
 
-using DDFun=DeviceDriver.CDDFunctions;
-using McParameterType=DeviceDriver.MethodCodeHandling.DDParameterValueHandling.enumCompVarModifyParameterType;
 
 
 

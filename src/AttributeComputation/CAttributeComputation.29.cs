@@ -1,18 +1,12 @@
 using System.Linq;
 
-using DeviceDriver.PlatformDependency;
 using DeviceDriver.Types;
 
 using Types;
 using DeviceDriver.DeviceInteraction;
 
-using Interfaces;    
-using PluginInterfaces;
 
-using HCCsfc;
 
-using DeviceDriver.HCCDebug;
-using DeviceDriver.HCCDebug.Types;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,6 +1,4 @@
-using BasicTypes;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Log;
 using DeviceDriver.Types;
 using Types;
 

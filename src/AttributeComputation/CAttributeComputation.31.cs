@@ -1,12 +1,7 @@
 using Types;
-using PrimitiveTypes;
-using CWBaseDefinitions;
 
 using DeviceDriver.Types;
-using DeviceDriver.Exceptions;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DeviceLogParser;
-using DeviceDriver.DeviceCommunication;
 
 
 namespace DeviceDriver.AttributeComputation

@@ -3,8 +3,6 @@ using DeviceDriver;
 using DeviceDriver.Types;
 using Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DevParameter;
-using DeviceDriver.DevAttribute;
 
 namespace DeviceDriver.AttributeComputation
 {

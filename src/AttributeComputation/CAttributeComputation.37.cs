@@ -1,10 +1,6 @@
- using PlatformService;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using exSDC;
-using SymbolicName;
 using Types;
-using ValueAndLabelProvider;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -14,13 +10,8 @@ namespace DeviceDriver.AttributeComputation
     /// returns instead of replacing it. The cast to CAttrValueHandling therefore has to match the
     /// type stored for that attribute.
     /// </summary>
-    public class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
+    public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        /// <summary>
-        /// Source of every parameter value used by the computations. The methods are static and
-        /// reach this field through the me instance passed to them.
-        /// </summary>
-        private CProducerConsumer m_DeviceInteraction;
 
         /* _attrIdx___analog_input_block_6_PARAM31_LO_LO_PRI___cil_handling_attr */
         private static void StartCompute_attrIdx___analog_input_block_6_PARAM31_LO_LO_PRI_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)

@@ -1,9 +1,6 @@
 using Types;
-using LIB_ServicesBase.Tracing;
 using DeviceDriver;
 using DeviceDriver.Types;
-using DeviceDriver.Access;
-using DeviceDriver.XDDInterpreter;
 using DeviceDriver.DeviceInteraction;
 
 namespace DeviceDriver.AttributeComputation

@@ -2,20 +2,13 @@ using Dictionary = System.Collections.Generic.Dictionary<object, object>;
 using List = System.Collections.Generic.List<object>;
 using System.Collections.Generic;
 using DeviceDriver.Types;
-using CommonApplicationServices;
-using CommonHmiResponse;
-using CWBaseDefinitions;
-using EddlTm;
 using Types;
 using DeviceDriverAccess;
 using DeviceDriver;
 using DeviceDriver.DeviceInteraction;
-using SessionAccess;
 using SDKFFPROTOCOLLib;
-using SdkHif;
-using SDKTLLib;
-using SDKTYPELIBLib;
 using DeviceDriver.AttributeComputation;
+using CDevObjectH = DeviceDriver.Types.CAttributeValueBase;
 
 #pragma warning disable 162, 219, 414
 

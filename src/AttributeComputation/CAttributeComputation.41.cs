@@ -4,15 +4,8 @@ namespace DeviceDriver.AttributeComputation
 {
    using DeviceDriver.Types;
    using DeviceDriver.DeviceInteraction;
-   using DeviceDriver.DeviceInteraction.Commands;
    using DeviceDriver.AttributeComputation;
-   using DeviceDriver.AttributeComputation.CPredicates;
-   using DeviceDriver.BusinessLogic;
-   using DeviceDriver.BusinessLogic.CDeviceManufacturersLib;
-   using DeviceDriver.DeviceManagement;
-   using DeviceDriver.SaveRestore;
  
-   using CWBaseDefinitions;
    using global::Types;
 
    public partial class CAttributeComputation : global::DeviceDriver.AttributeComputation.IAttributeComputationDirect_ForDDMethods

@@ -1,8 +1,5 @@
-using Interfaces;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Exceptions;
 using DeviceDriver.Types;
-using DeviceDriver.Utilities;
 using Types;
 
 namespace DeviceDriver.AttributeComputation

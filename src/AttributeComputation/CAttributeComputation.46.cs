@@ -1,7 +1,6 @@
 using DeviceDriver;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using DeviceDriver.OperationalMode;
 using Types;
 
 namespace DeviceDriver.AttributeComputation
@@ -12,13 +11,8 @@ namespace DeviceDriver.AttributeComputation
     /// Each one reads its parameters, writes the handling, clears RECOMPUTE and then informs
     /// observers.
     /// </summary>
-    public class CAttributeComputation: IAttributeComputationDirect_ForDDMethods
+    public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMethods
     {
-        /// <summary>
-        /// Source of every parameter value the rules read. Each method reads with the same idx as
-        /// the attribute it writes, so one decision never mixes values from different idx values.
-        /// </summary>
-        private CProducerConsumer m_DeviceInteraction;
 
         /// <summary>
         /// Locks the attribute (handling permanently) when a download is active. It also locks when

@@ -2,9 +2,6 @@ using System;
 
 using Types;
 
-using Types_Plc;
-using Types_UnitTest;
-using CWBaseDefinitions;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;

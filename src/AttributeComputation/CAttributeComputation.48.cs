@@ -1,12 +1,8 @@
 using System;
 using System.Resources;
-using CW.CWBaseTypes;
-using CW.CWDDFunctions;
-using CW.DebugHelper;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Methods;
 using Types = global::Types;
 
 namespace DeviceDriver.AttributeComputation

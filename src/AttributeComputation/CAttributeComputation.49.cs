@@ -3,16 +3,13 @@ using System.Reflection;
 using DeviceDriver;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.Types;
-using DeviceDriver.AssistantTypes;
 using Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.COMMunication;
 
 namespace DeviceDriver.AttributeComputation
 {
 	public partial class CAttributeComputation : DeviceDriver.AttributeComputation.IAttributeComputationDirect_ForDDMethods
 	{
-		private static readonly log4net.ILog log = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 	
 	
 		/// <summary>

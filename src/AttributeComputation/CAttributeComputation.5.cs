@@ -1,9 +1,6 @@
 using Types;
-using DeviceDriver.Query;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using DeviceDriver.Method;
-using DeviceDriver.Events;
 
 namespace DeviceDriver.AttributeComputation
 {

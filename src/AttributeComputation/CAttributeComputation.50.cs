@@ -2,19 +2,12 @@ using System;
 using System.Timers;
 using Types;
 using DeviceDriver.Types;
-using InterfacePCT;
-using DebuggerServices;
-using ThreadService;
+using tRefreshMode = DeviceDriver.DeviceInteraction.CProducerConsumer.eRefreshMode;
 
 namespace DeviceDriver.AttributeComputation
 {
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
-		/// <summary>
-		/// The logger is shared by every refresh handler in this part of the class, so all their
-		/// debug output appears under the same logger name.
-		/// </summary>
-		private static readonly log4net.ILog log = log4net.LogManager.GetLogger("Diag.CDiag");
 
 
 /********************** 20041016194803_CorAdvDiagTb_0    (core)     **********************/

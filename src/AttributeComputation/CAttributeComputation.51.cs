@@ -1,15 +1,14 @@
 using System;
 using Types;
-using Utility;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeIdTable;
+using tRefreshMode = DeviceDriver.DeviceInteraction.CProducerConsumer.eRefreshMode;
 
 namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        internal static readonly tAttribute_const[] Attribute_const = new tAttribute_const[eAttributeIdx.attrIdx_SIZE_ALWAYS_AT_END_OF_ENUM];
 
 
         /// <summary>

@@ -17,10 +17,6 @@ namespace DeviceDriver.AttributeComputation
     public partial class CAttributeComputation :
                                                 IAttributeComputationDirect_ForDDMethods
     {
-        /// <summary>
-        /// Tabelle aller konstanten Attribute (inkl. deren Berechnungsmethode)
-        /// </summary>
-        internal static readonly DeviceDriver.Types.tAttribute_const[]  Attribute_const;
 
         #region CAL FUNCTIONS for attribute.unit_relation.attr:TotTB_0, UNIT1, TOTUNIT1, Unit, cil.unit_relation.attr
 #pragma warning restore CS1591

@@ -1,6 +1,4 @@
 using System;
-using DeviceDriver.Device;
-using SDCIDD;
 using Types;
 using DeviceDriver.AttributeIdTable;
 
@@ -12,7 +10,6 @@ namespace DeviceDriver.AttributeComputation
   {
 
     //=============Attribute-Computation-Methods:============
-    internal static readonly DeviceDriver.Types.tAttribute_const[] Attribute_const;
     
     
     //
@@ -66,7 +63,7 @@ namespace DeviceDriver.AttributeComputation
           { // shunt offline
             // Offline, the cached values are dropped instead of converted, so no value in the old
             // unit stays cached. In LowLevel refresh mode nothing is dropped.
-            if (me.m_DeviceInteraction.RefreshMode != DeviceInteraction.CProducerConsumer_Policy.tRefreshMode.LowLevel)
+            if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer_Policy.tRefreshMode.LowLevel)
             {
 
             me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
@@ -222,7 +219,7 @@ namespace DeviceDriver.AttributeComputation
           { // shunt offline
             // As for the transducer unit, offline values are dropped except in LowLevel refresh
             // mode.
-            if (me.m_DeviceInteraction.RefreshMode != DeviceInteraction.CProducerConsumer_Policy.tRefreshMode.LowLevel)
+            if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer_Policy.tRefreshMode.LowLevel)
             {
 
             me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM8_OUT2_VALUE, idx);
@@ -344,7 +341,7 @@ namespace DeviceDriver.AttributeComputation
           else 
           { // shunt offline
             // Offline values are dropped except in LowLevel refresh mode.
-            if (me.m_DeviceInteraction.RefreshMode != DeviceInteraction.CProducerConsumer_Policy.tRefreshMode.LowLevel)
+            if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer_Policy.tRefreshMode.LowLevel)
             {
 
             me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);

@@ -4,11 +4,6 @@ namespace DeviceDriver.AttributeComputation
 	public partial class CAttributeComputation : global::DeviceDriver.AttributeComputation.IAttributeComputationDirect_ForDDMethods
 	{
 		/// <summary>
-		/// Shared table of per-attribute descriptors, indexed by (int)eAttributeIdx. Its
-		/// StartCompute entries are called as (me, attr, idx) and may be null.
-		/// </summary>
-		internal static readonly global::DeviceDriver.Types.tAttribute_const[] Attribute_const;
-		/// <summary>
 		/// Computation for UNIT2 of analog_input_block_2. The steps run in a fixed order: the
 		/// helper stores the new unit, the dependent values are converted or discarded, then the
 		/// flag is cleared and observers are notified. The last two steps run on every call, also

@@ -2,16 +2,12 @@ using System;
 
 
 using Types;
-using DD_CommonDefinitions;
-using ParameterAccess_forDDMethods;
-using ParameterAccess_forDDMethodsHelper;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.AttributeChanges;
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
+using eAttributeIdx_1 = DeviceDriver.Types.eAttributeIdx;
 
-using CD_COM4_41C50_0402;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -379,41 +375,5 @@ namespace DeviceDriver.AttributeComputation
 				me.AttributeInformObservers ( attr, idx );
 			}
 		}
-		/// <summary>
-		/// StartCompute delegates are looked up in this table. Entries flagged HoldsUnitParam name
-		/// the unit-index parameter and the unit list attribute their value depends on. These pairs
-		/// must stay the same as the ones the unit methods above read, or a value would be tied to
-		/// a different unit than the one it is converted with.
-		/// </summary>
-		internal static readonly tAttribute_const[] Attribute_const = new tAttribute_const[]
-			{
-				new tAttribute_const( eAttributeIdx_1.attrIdx___ai_xd_cil_unit_relation___ro__UnitAttr, 1819, null, null, 2984, tAttributeType.atVariable, 11, 3, 18, 2, tAttributeItemCategory.VariableEditingState ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___all_unit_UNIT_HIDDEN09, 1913, null, null, 2999, tAttributeType.atEnumList, 11, 3, 24, 2, tAttributeItemCategory.VariableEditingState ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_3_PARAM10_OUT_SCALE_UNITS_INDEX_1051__ParamValueAttr, 273, null, null, 3020, tAttributeType.atPv, 11, 3, 2, 32, tAttributeItemCategory.VariableEditingState ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_5_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, 1602, null, null, 3022, tAttributeType.atPv, 11, 3, 5, 16, tAttributeItemCategory.VariableEditingState ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_5_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, 1593, null, null, 3031, tAttributeType.atPv, 10, 3, 5, 8, tAttributeItemCategory.VariableEditingState ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, 1164, null, null, 3041, tAttributeType.atPv, 10, 3, 4, 8, tAttributeItemCategory.VariableEditingState ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, 1173, null, null, 3050, tAttributeType.atPv, 11, 3, 4, 16, tAttributeItemCategory.VariableEditingState ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_5_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, 1617, null, null, 3059, tAttributeType.atPv, 12, 3, 5, 32, tAttributeItemCategory.VariableEditingState, "_CD_COM4_41C50_0403.DEV_D847D7030D48CE238B5FD00000004212", tAttributeFlags.HoldsUnitParam, eParamIdx.idxParam___analog_input_block_5_PARAM10_XD_SCALE3_UNITS_INDEX, eAttributeIdx_1.attrIdx___all_unit_UNIT_HIDDEN09 ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_4_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, 1188, null, null, 3071, tAttributeType.atPv, 12, 3, 4, 32, tAttributeItemCategory.VariableEditingState, "_CD_COM4_41C50_0403.DEV_D847D7030D48CE238B5FD00000004212", tAttributeFlags.HoldsUnitParam, eParamIdx.idxParam___analog_input_block_4_PARAM10_XD_SCALE3_UNITS_INDEX, eAttributeIdx_1.attrIdx___all_unit_UNIT_HIDDEN10 ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_5_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, 1630, null, null, 3083, tAttributeType.atPv, 11, 3, 5, 32, tAttributeItemCategory.VariableEditingState, "_CD_COM4_41C50_0403.DEV_D847D7030D48CE238B5FD00000004212", tAttributeFlags.HoldsUnitParam, eParamIdx.idxParam___analog_input_block_5_PARAM10_XD_SCALE3_UNITS_INDEX, eAttributeIdx_1.attrIdx___all_unit_UNIT_HIDDEN09 ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_4_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, 1201, null, null, 3094, tAttributeType.atPv, 11, 3, 4, 32, tAttributeItemCategory.VariableEditingState, "_CD_COM4_41C50_0403.DEV_D847D7030D48CE238B5FD00000004212", tAttributeFlags.HoldsUnitParam, eParamIdx.idxParam___analog_input_block_4_PARAM10_XD_SCALE3_UNITS_INDEX, eAttributeIdx_1.attrIdx___all_unit_UNIT_HIDDEN10 ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_4_PARAM8_OUT2_VALUE__ParamValueAttr, 1140, null, null, 3105, tAttributeType.atPv, 14, 3, 4, 32, tAttributeItemCategory.VariableEditingState ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, 1215, null, null, 3117, tAttributeType.atPv, 12, 3, 4, 32, tAttributeItemCategory.VariableEditingState, "_CD_COM4_41C50_0403.DEV_D847D7030D48CE238B5FD00000004212", tAttributeFlags.HoldsUnitParam, eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX, eAttributeIdx_1.attrIdx___all_unit_UNIT_HIDDEN04 ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, 1228, null, null, 3129, tAttributeType.atPv, 11, 3, 4, 32, tAttributeItemCategory.VariableEditingState, "_CD_COM4_41C50_0403.DEV_D847D7030D48CE238B5FD00000004212", tAttributeFlags.HoldsUnitParam, eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX, eAttributeIdx_1.attrIdx___all_unit_UNIT_HIDDEN04 ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_4_PARAM17_LOW_CUT__ParamValueAttr, 1240, null, null, 3141, tAttributeType.atPv, 11, 3, 5, 32, tAttributeItemCategory.VariableEditingState, "_CD_COM4_41C50_0403.DEV_D847D7030D48CE238B5FD00000004212", tAttributeFlags.HoldsUnitParam, eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX, eAttributeIdx_1.attrIdx___all_unit_UNIT_HIDDEN04 ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_4_PARAM7_PV2_VALUE__ParamValueAttr, 1082, null, null, 3153, tAttributeType.atPv, 12, 3, 4, 32, tAttributeItemCategory.VariableEditingState ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_4_PARAM26_HI_HI_LIM__ParamValueAttr, 1291, null, null, 3160, tAttributeType.atPv, 14, 3, 13, 32, tAttributeItemCategory.VariableEditingState, "_CD_COM4_41C50_0403.DEV_D847D7030D48CE238B5FD00000004212", tAttributeFlags.HoldsUnitParam, eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX, eAttributeIdx_1.attrIdx___all_unit_UNIT_HIDDEN04 ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_4_PARAM28_HI_LIM__ParamValueAttr, 1296, null, null, 3173, tAttributeType.atPv, 13, 3, 13, 32, tAttributeItemCategory.VariableEditingState, "_CD_COM4_41C50_0403.DEV_D847D7030D48CE238B5FD00000004212", tAttributeFlags.HoldsUnitParam, eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX, eAttributeIdx_1.attrIdx___all_unit_UNIT_HIDDEN04 ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_4_PARAM30_LO_LIM__ParamValueAttr, 1301, null, null, 3186, tAttributeType.atPv, 12, 3, 13, 32, tAttributeItemCategory.VariableEditingState, "_CD_COM4_41C50_0403.DEV_D847D7030D48CE238B5FD00000004212", tAttributeFlags.HoldsUnitParam, eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX, eAttributeIdx_1.attrIdx___all_unit_UNIT_HIDDEN04 ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_4_PARAM32_LO_LO_LIM__ParamValueAttr, 1308, null, null, 3198, tAttributeType.atPv, 15, 3, 13, 32, tAttributeItemCategory.VariableEditingState, "_CD_COM4_41C50_0403.DEV_D847D7030D48CE238B5FD00000004212", tAttributeFlags.HoldsUnitParam, eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX, eAttributeIdx_1.attrIdx___all_unit_UNIT_HIDDEN04 ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_4_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, 1315, null, null, 3211, tAttributeType.atPv, 17, 3, 13, 32, tAttributeItemCategory.VariableEditingState, "_CD_COM4_41C50_0403.DEV_D847D7030D48CE238B5FD00000004212", tAttributeFlags.HoldsUnitParam, eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX, eAttributeIdx_1.attrIdx___all_unit_UNIT_HIDDEN04 ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_4_PARAM34_HI_ALM5_VALUE__ParamValueAttr, 1322, null, null, 3227, tAttributeType.atPv, 16, 3, 13, 32, tAttributeItemCategory.VariableEditingState, "_CD_COM4_41C50_0403.DEV_D847D7030D48CE238B5FD00000004212", tAttributeFlags.HoldsUnitParam, eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX, eAttributeIdx_1.attrIdx___all_unit_UNIT_HIDDEN04 ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_4_PARAM35_LO_ALM5_VALUE__ParamValueAttr, 1329, null, null, 3242, tAttributeType.atPv, 16, 3, 13, 32, tAttributeItemCategory.VariableEditingState, "_CD_COM4_41C50_0403.DEV_D847D7030D48CE238B5FD00000004212", tAttributeFlags.HoldsUnitParam, eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX, eAttributeIdx_1.attrIdx___all_unit_UNIT_HIDDEN04 ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_4_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, 1336, null, null, 3257, tAttributeType.atPv, 17, 3, 13, 32, tAttributeItemCategory.VariableEditingState, "_CD_COM4_41C50_0403.DEV_D847D7030D48CE238B5FD00000004212", tAttributeFlags.HoldsUnitParam, eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX, eAttributeIdx_1.attrIdx___all_unit_UNIT_HIDDEN04 ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___all_unit_UNIT_HIDDEN10, 1823, null, null, 3273, tAttributeType.atEnumList, 11, 3, 11, 2, tAttributeItemCategory.VariableEditingState ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___all_unit_UNIT_HIDDEN04, 1819, null, null, 3286, tAttributeType.atEnumList, 11, 3, 7, 2, tAttributeItemCategory.VariableEditingState ),
-				new tAttribute_const( eAttributeIdx_1.attrIdx___analog_input_block_3_PARAM11_OUT_SCALE_UNITS_INDEX_1051__ParamValueAttr, 276, null, null, 3298, tAttributeType.atPv, 11, 3, 2, 32, tAttributeItemCategory.VariableEditingState, "_CD_COM4_41C50_0403.DEV_D847D7030D48CE238B5FD00000004212", tAttributeFlags.HoldsUnitParam, eParamIdx.idxParam___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX, eAttributeIdx_1.attrIdx___all_unit_UNIT_HIDDEN03 ),
-			};
 	}
 }

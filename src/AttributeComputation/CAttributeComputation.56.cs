@@ -1,5 +1,4 @@
 using System;
-using DeviceDriver.DDenum;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeIdTable;
 
@@ -10,11 +9,6 @@ namespace DeviceDriver.AttributeComputation
 	/// </summary>
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
-		/// <summary>
-		/// Per-attribute constant table indexed by eAttributeIdx; an entry's StartCompute hook may
-		/// be null, so check it before calling.
-		/// </summary>
-		internal static readonly DeviceDriver.Types.tAttribute_const[] Attribute_const;
 		
 		/// <summary>
 		/// Start computation for the block 5 OUT unit attribute. It refreshes the unit code, then

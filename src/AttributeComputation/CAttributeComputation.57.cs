@@ -12,7 +12,6 @@ namespace DeviceDriver.AttributeComputation
     //----------------------------------------------------------------------------------------------
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        internal static readonly tAttribute_const[] Attribute_const;
         /// <summary>
         /// Reads the units index from the block's out-scale units parameter, maps it through an
         /// enum-list attribute to a string-id unit code, and stores that code in attr. The previous

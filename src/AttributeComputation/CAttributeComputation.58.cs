@@ -1,12 +1,8 @@
 using System;
 
-using Siemens.Automation.DeviceDriverAccessLib;
 using System.IO.Ports;
-using Siemens.Automation.DebuggerSupportLib;
-using Siemens.Automation.DeviceDriver;
 using Types;
 using DeviceDriver;
-using DeviceDriver.FieldbusDevice;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 
@@ -15,11 +11,6 @@ namespace DeviceDriver.AttributeComputation
 	public partial class CAttributeComputation : 
 		IAttributeComputationDirect_ForDDMethods
 	{
-		/// <summary>
-		/// Per-attribute table indexed by (int)eAttributeIdx. An entry's StartCompute may be null,
-		/// so it is checked before it is called.
-		/// </summary>
-		internal static readonly DeviceDriver.Types.tAttribute_const[] Attribute_const;
 
 		/// <summary>
 		/// Recomputes the process value unit from the PV_SCALE units index. When the unit changes

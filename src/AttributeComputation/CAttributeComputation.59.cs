@@ -1,26 +1,10 @@
 using System;
-using System.Windows.Forms;
-using FieldbusFoundation.Protocol.DD4;
-using _CbDeviceLib;
-using DeviceDriver.ContainmentHierachy;
-using DeviceDriver.XDD;
 using DeviceDriver.AttributeIdTable;
-using CbTypes;
-using Locale;
-using LogFile;
-using DeviceDriver.Utilities;
-using DeviceDriver.Projection;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.XDDTranslationsTable;
-using DeviceDriver.ParameterViewConfiguration;
-using DeviceDriver.Log;
 using DeviceDriver.Types;
 using LabelAliasId = DeviceDriver.Types.eParamIdx;
+using eRefreshMode = DeviceDriver.DeviceInteraction.CProducerConsumer.eRefreshMode;
 namespace DeviceDriver.AttributeComputation {	public partial class CAttributeComputation:IAttributeComputationDirect_ForDDMethods {
-		/// <summary>
-		/// Per-attribute table indexed by eAttributeIdx. An entry's StartCompute may be null.
-		/// </summary>
-		internal static readonly DeviceDriver.Types.tAttribute_const [] Attribute_const;
 		/// <summary>
 		/// Recomputes the PID tracking unit. Offline it converts the tracking scale's 100% and 0%
 		/// values and the tracking value to the new unit; online it discards them.

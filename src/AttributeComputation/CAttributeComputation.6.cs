@@ -1,6 +1,5 @@
 using DeviceDriver.Types;
 using Types;
-using DeviceDriver.DebugSupport;
 
 namespace DeviceDriver.AttributeComputation
 {

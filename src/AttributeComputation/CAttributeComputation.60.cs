@@ -1,10 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 
-using BASTypeLib;
 
-using ADF_Common_IF;
-using CDT_Common_IF;
 
 // Arguments and has no return value.
 using tComputeAction_1Arg = System.Action<DeviceDriver.AttributeComputation.CAttributeComputation,
@@ -23,7 +20,6 @@ using tComputeFunc_3Arg = System.Func<DeviceDriver.AttributeComputation.CAttribu
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.CommandData;
 
 using Types;
 
@@ -31,17 +27,7 @@ namespace DeviceDriver.AttributeComputation
 {
 	public partial class CAttributeComputation:IAttributeComputationDirect_ForDDMethods
 	{
-		/// <summary>
-		/// Device access used here to read and write parameters, to discard points, and to query
-		/// the up/download and refresh state.
-		/// </summary>
-		private DeviceDriver.DeviceInteraction.CProducerConsumer m_DeviceInteraction;
 
-        /// <summary>
-        /// Holds the info about the attributes which are providing the attribute computation methods.
-        /// This info is used for direct invocation within this attribute computation class.
-        /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const;
 
         /**************************************************
         * Computation Methods

@@ -1,136 +1,17 @@
 using System;
 using System.Xml.Serialization;
+using eRefreshMode = DeviceDriver.DeviceInteraction.CProducerConsumer.eRefreshMode;
 
 namespace DeviceDriver.AttributeComputation
 {
     using DeviceDriver.AttributeIdTable;
     using DeviceDriver.DeviceInteraction;
-    using DeviceDriver.Devices;
-    using DeviceDriver.Messages;
-    using DeviceDriver.Procedures;
-    using DeviceDriver.RefreshItemTable;
     using DeviceDriver.Types;
     using global::Types;
 
     public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMethods
     {
 
-        /// <summary>
-        /// Attribute table indexed by attribute index. Each entry holds the attribute id, type
-        /// class, flags, the menu-label names, sizes, and the callback slots named in the inline
-        /// comments. StartCompute is the slot called with (me, attr, idx). The watch-change slot
-        /// takes the helper with the informObserver and ref unit parameters.
-        /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const=
-        {
-            new tAttribute_const( -1 , eTypeClass.NoSubType , (tAttributeFlags) 0 ,  (tAttributeSemanticFlags) 0  ,(tComputeFlags) 0 ,(tRefreshFlags) 0 , new string[]{
-
-                },
-                                 0 , 0 ,0 , (eHelp)0 ,167772158 ,10000 , 
-                                //Callback aus Engineering
-                                null,
-                                null,
-                                //EventPost
-                                null,
-                                //DD Methode
-                                null,
-                                //Methode Watch Change
-                                null,
-                                //OnLineCalculation
-                                null,
-                                //SetAttributeValue
-                                null,
-                                //Reflex action
-                                null
-                           )
-         
-            ,
-            new tAttribute_const( 2579 , eTypeClass.NoSubType , (tAttributeFlags) 0 ,  (tAttributeSemanticFlags) 8  ,(tComputeFlags) 22 ,(tRefreshFlags) 0 , new string[]{  // ATTR   //OSVTREE CCT
-                    "GT_I_OUT_Range3_Units", // ATTR   //OSVTREE CCT
-                    "LT_I_OUT_Range3_Units", // ATTR   //OSVTREE CCT
-                    "EU_Deg_C", // ATTR //OSVTREE CCT
-                    "EU_Deg_F", // ATTR //OSVTREE CCT
-                    "EU_K", // ATTR //OSVTREE CCT
-                    "EU_Deg_R", // ATTR //OSVTREE CCT
-                    "EU_FT", // ATTR //OSVTREE CCT
-                    "EU_In_H2O", // ATTR //OSVTREE CCT
-                    "EU_Rev_VPS" // ATTR //OSVTREE CCT
-                  
-                },
-                                 0 , 0 ,36 , (eHelp)0 ,167772158 ,10000 , 
-                                //Callback aus Engineering
-                                new tOnStartComputation_Func_Direct( StartCompute_attrIdx___integrator_0_UNIT1___unit_it_out_cil_unit_relation_attr ),
-                                null,
-                                //EventPost
-                                null,
-                                //DD Methode
-                                null,
-                                //Methode Watch Change
-                                new tComputeAttribValue_Func_Direct( StartCompute_attrIdx___integrator_0_UNIT1___unit_it_out_cil_unit_relation_attr_cond ),
-                                //OnLineCalculation
-                                null,
-                                //SetAttributeValue
-                                null,
-                                //Reflex action
-                                null
-                           )
-         
-            ,
-            new tAttribute_const( 2409 , eTypeClass.NoSubType , (tAttributeFlags) 0 ,  (tAttributeSemanticFlags) 8  ,(tComputeFlags) 18 ,(tRefreshFlags) 0 , new string[]{  // ATTR   //OSVTREE CCT
-                    "MAX NOTIFY" // ATTR   //OSVTREE CCT
-                  
-                },
-                                 0 , 0 ,17 , (eHelp)0 ,167772158 ,10000 , 
-                                //Callback aus Engineering
-                                new tOnStartComputation_Func_Direct( StartCompute_attrIdx___resource_block_2_0_PARAM32_LIM_NOTIFY_cil_maximum_value_attr_0 ),
-                                null,
-                                //EventPost
-                                null,
-                                //DD Methode
-                                null,
-                                //Methode Watch Change
-                                null,
-                                //OnLineCalculation
-                                null,
-                                //SetAttributeValue
-                                null,
-                                //Reflex action
-                                null
-                           )
-         
-            ,
-            new tAttribute_const( 2489 , eTypeClass.NoSubType , (tAttributeFlags) 0 ,  (tAttributeSemanticFlags) 8  ,(tComputeFlags) 26 ,(tRefreshFlags) 0 , new string[]{  // ATTR   //OSVTREE CCT
-                    "GT_I_Y_Range3_Units", // ATTR   //OSVTREE CCT
-                    "LT_I_Y_Range3_Units", // ATTR   //OSVTREE CCT
-                    "EU_Deg_C", // ATTR //OSVTREE CCT
-                    "EU_Deg_F", // ATTR //OSVTREE CCT
-                    "EU_K", // ATTR //OSVTREE CCT
-                    "EU_Deg_R", // ATTR //OSVTREE CCT
-                    "EU_FT", // ATTR //OSVTREE CCT
-                    "EU_In_H2O", // ATTR //OSVTREE CCT
-                    "EU_Rev_VPS" // ATTR //OSVTREE CCT
-                  
-                },
-                                 0 , 0 ,38 , (eHelp)0 ,167772158 ,10000 , 
-                                //Callback aus Engineering
-                                new tOnStartComputation_Func_Direct( StartCompute_attrIdx___signal_characterizer_0_UNIT2___unit_sc_y_cil_unit_relation_attr ),
-                                null,
-                                //EventPost
-                                null,
-                                //DD Methode
-                                null,
-                                //Methode Watch Change
-                                new tComputeAttribValue_Func_Direct( StartCompute_attrIdx___signal_characterizer_0_UNIT2___unit_sc_y_cil_unit_relation_attr_cond ),
-                                //OnLineCalculation
-                                null,
-                                //SetAttributeValue
-                                null,
-                                //Reflex action
-                                null
-                           )
-         
-            ,
-        };
 
         /// <summary>
         /// Called when the Y range unit of the signal characterizer changes. It updates the unit

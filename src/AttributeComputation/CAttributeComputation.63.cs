@@ -1,5 +1,4 @@
 using Types;
-using DeviceDriver.Constants;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 

@@ -1,7 +1,5 @@
-using SDKTYPELIBLib;
 using Types;
 using DeviceDriver.Types;
-using System.Windows.Forms;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -3,10 +3,8 @@ namespace DeviceDriver.AttributeComputation
 	using System;
 	using System.Threading;
 	using DeviceDriver.Types;
-	using DeviceDriver.DataStoreAttribute;
 	using DeviceDriver.DeviceInteraction;
 	using global::Types;            
-	using Util;
 	using log4net;
 
 	// Implementation of IAttributeComputation - provides identical

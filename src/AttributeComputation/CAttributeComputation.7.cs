@@ -9,8 +9,6 @@ namespace DeviceDriver.AttributeComputation
     using UINT16 = System.UInt16;
     using global::Types;
     using IDENTNUMBER = System.UInt32;
-    using DeviceDriver.Common;
-    using CWBaseDefinitions;
     using DeviceDriver.Types;
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods

@@ -19,18 +19,10 @@ namespace DeviceDriver.AttributeComputation
 	public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMethods
 	{
 		// define the logging channel for this class:
-		private static readonly ILog log = LogManager.GetLogger(typeof(CAttributeComputation));
 		
 		// define log markable for performance:
-		private static readonly bool isDebugEnabled = CDebugSupport.isDebugEnabled(log);
 		
-		private static readonly eParamIdx[] RequiredForCompute = new eParamIdx[] {
-			eParamIdx.idxParam___resource_block_2_0_MODE_BLK_corTB_0_PERMITTED_MODES,
-			eParamIdx.idxParam___resource_block_2_0_MODE_BLK_corTB_0_BLOCK_ERR,
-			eParamIdx.idxParam___resource_block_2_0_MODE_BLK_corTB_0_TARGET_MODE
-		};
 		
-		internal static readonly tAttribute_const[] Attribute_const = null;
 		
 		public void  StartAttributeComputation(DeviceDriver.DeviceInteraction.CProducerConsumer pDevInteraction, IDebuggerLayer pDebuggerLayer, CSDKModule pSDKModule)
 		{

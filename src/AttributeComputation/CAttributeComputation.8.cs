@@ -8,14 +8,8 @@ namespace DeviceDriver.AttributeComputation
    /// online/offline index it writes, so the online and offline data sets are computed
    /// independently. Every handler ends by clearing HandlingDirty and informing observers.
    /// </summary>
-   public	class	CAttributeComputation	: IAttributeComputationDirect_ForDDMethods
+   public	partial class	CAttributeComputation	: IAttributeComputationDirect_ForDDMethods
    {
-      /// <summary>
-      /// Every parameter read below goes through this object. Each read casts the returned value to
-      /// a fixed wrapper type, and the cast throws InvalidCastException if the parameter holds a
-      /// different type.
-      /// </summary>
-      DeviceDriver.DeviceInteraction.CProducerConsumer m_DeviceInteraction;
 
 		#region StartCompute_attrIdx_CorTB_0_PARAM21_SYSUNITDENSITY
 

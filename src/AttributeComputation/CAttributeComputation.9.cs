@@ -1,16 +1,6 @@
-using WrappedSDKtypelib;
 using Types;
-using CConstants;
-using CWDLibrary;
-using DataDictionaryCommonDefinitions;
-using DeviceDriver.AttributeAccess;
-using DeviceDriver.EDDAccess;
 using DeviceDriver.Types;
-using DeviceDriver.DevicePointers;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.CommHandling;
-using eFunctionBlocksIdx = DeviceDriver.Types.eFunctionBlocksIdx;
-using eFlags = DeviceDriver.Types.eFlags;
 
 namespace DeviceDriver.AttributeComputation
 {

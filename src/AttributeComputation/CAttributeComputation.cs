@@ -487,15 +487,6 @@ namespace DeviceDriver.AttributeComputation
 		//
 		// %% Definition of static data
 		//
-        /// <summary>
-        /// logging jusr for SampleLibrary Jurnal, not the feild device
-        /// </summary>
-		private static readonly ILog log;
-		/// <summary>
-		/// This is readonly and static, so it is fixed once for the type. Later changes to the log
-		/// level do not switch the guarded debug output in this class on or off.
-		/// </summary>
-		private static readonly bool isDebugEnabled;
 
 		//
 		// Definition of Attribute functions
@@ -505,10 +496,6 @@ namespace DeviceDriver.AttributeComputation
 
 		//
 		// %% Definition of static constant Attribute array
-        /// <summary>
-        /// An array of Attribute properties, with definitions to the callbacks and such
-        /// </summary>
-		internal static readonly tAttribute_const[ ] Attribute_const;
 
 
 		//
@@ -554,33 +541,33 @@ namespace DeviceDriver.AttributeComputation
 				// Each configured unit 0 to 23 maps to string id unit plus 6. For example, unit 0
 				// gives 6, unit 3 gives 9 and unit 23 gives 29. Keep this offset in step with the
 				// identical switch in the raw mass flow method below.
-				case 0:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 6); 			break;		
-				case 1:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 7); 			break;		
-				case 2:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 8); 			break;		
-				case 3:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 9); 			break;		
-				case 4:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 10); 			break;		
-				case 5:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 11); 			break;		
-				case 6:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 12); 			break;		
-				case 7:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 13); 			break;		
-				case 8:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 14); 			break;		
-				case 9:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 15); 			break;		
-				case 10:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 16); 			break;		
-				case 11:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 17); 			break;		
-				case 12:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 18); 			break;		
-				case 13:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 19); 			break;		
-				case 14:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 20); 			break;		
-				case 15:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 21); 			break;		
-				case 16:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 22); 			break;		
-				case 17:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 23); 			break;		
-				case 18:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 24); 			break;		
-				case 19:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 25); 			break;		
-				case 20:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 26); 			break;		
-				case 21:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 27); 			break;		
-				case 22:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 28); 			break;		
-				case 23:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 29); 			break;		
+				case 0:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 6; 			break;		
+				case 1:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 7; 			break;		
+				case 2:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 8; 			break;		
+				case 3:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 9; 			break;		
+				case 4:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 10; 			break;		
+				case 5:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 11; 			break;		
+				case 6:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 12; 			break;		
+				case 7:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 13; 			break;		
+				case 8:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 14; 			break;		
+				case 9:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 15; 			break;		
+				case 10:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 16; 			break;		
+				case 11:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 17; 			break;		
+				case 12:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 18; 			break;		
+				case 13:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 19; 			break;		
+				case 14:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 20; 			break;		
+				case 15:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 21; 			break;		
+				case 16:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 22; 			break;		
+				case 17:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 23; 			break;		
+				case 18:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 24; 			break;		
+				case 19:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 25; 			break;		
+				case 20:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 26; 			break;		
+				case 21:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 27; 			break;		
+				case 22:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 28; 			break;		
+				case 23:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 29; 			break;		
 				// Any unit value outside 0 to 23, including negative ones, shows the same text as
 				// unit 0 (string id 6) rather than failing.
-				default:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 6); 			break;	
+				default:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 6; 			break;	
 			}	
 			// Clear taInvalid before informing observers. An observer that reads the flags from
 			// its callback then sees the new value as valid; if the order were reversed, it would
@@ -601,33 +588,33 @@ namespace DeviceDriver.AttributeComputation
 			// equals exactly 2. Any other locking value gives string id 5, whatever the unit is.
 			// The inner switch uses the same plus-6 mapping as the method above.
 			if (((me.m_DeviceInteraction.DevParameterGetValue( (DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM12_HMISTATELOCKING), idx ) as CAttrValueEnum1 ).value) == 2)	
-			{			switch ((me.m_DeviceInteraction.DevParameterGetValue( (DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM15_SYSUNITMASSFLOW), idx ) as CAttrValueEnum1 ).value)				{					case 0:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 6); 			break;		
-				case 1:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 7); 			break;		
-				case 2:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 8); 			break;		
-				case 3:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 9); 			break;		
-				case 4:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 10); 			break;		
-				case 5:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 11); 			break;		
-				case 6:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 12); 			break;		
-				case 7:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 13); 			break;		
-				case 8:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 14); 			break;		
-				case 9:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 15); 			break;		
-				case 10:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 16); 			break;		
-				case 11:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 17); 			break;		
-				case 12:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 18); 			break;		
-				case 13:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 19); 			break;		
-				case 14:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 20); 			break;		
-				case 15:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 21); 			break;		
-				case 16:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 22); 			break;		
-				case 17:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 23); 			break;		
-				case 18:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 24); 			break;		
-				case 19:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 25); 			break;		
-				case 20:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 26); 			break;		
-				case 21:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 27); 			break;		
-				case 22:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 28); 			break;		
-				case 23:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 29); 			break;		
+			{			switch ((me.m_DeviceInteraction.DevParameterGetValue( (DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM15_SYSUNITMASSFLOW), idx ) as CAttrValueEnum1 ).value)				{					case 0:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 6; 			break;		
+				case 1:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 7; 			break;		
+				case 2:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 8; 			break;		
+				case 3:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 9; 			break;		
+				case 4:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 10; 			break;		
+				case 5:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 11; 			break;		
+				case 6:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 12; 			break;		
+				case 7:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 13; 			break;		
+				case 8:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 14; 			break;		
+				case 9:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 15; 			break;		
+				case 10:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 16; 			break;		
+				case 11:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 17; 			break;		
+				case 12:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 18; 			break;		
+				case 13:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 19; 			break;		
+				case 14:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 20; 			break;		
+				case 15:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 21; 			break;		
+				case 16:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 22; 			break;		
+				case 17:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 23; 			break;		
+				case 18:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 24; 			break;		
+				case 19:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 25; 			break;		
+				case 20:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 26; 			break;		
+				case 21:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 27; 			break;		
+				case 22:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 28; 			break;		
+				case 23:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 29; 			break;		
 				// Both branches, the unit mapping and the fixed id 5, end in the same steps. The
 				// taInvalid flag is cleared first and the observers are informed afterwards.
-				default:			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 6); 			break;				}				} else	{			((me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 5); 		} 	me.AttributeDelFlags( attr, idx, tAttributeFlags.taInvalid );	// Attribute value is valid again	
+				default:			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 6; 			break;				}				} else	{			(me.AttributeGetValue( attr, idx) as CAttrValueStringId ).value = 5; 		} 	me.AttributeDelFlags( attr, idx, tAttributeFlags.taInvalid );	// Attribute value is valid again	
 			// trigger all attribute observers
 			me.AttributeInformObservers( attr, idx );
 		}

@@ -1,15 +1,6 @@
-using DeviceDriver.AttributeDefinitions;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using DeviceDriver.DeviceParameterConversions;
-using DeviceDriver.FieldbusTypes;
-using DevParseLib.ParseHelper;
 using Types;
-using Utils;
-using fbTypes1;
-using DeviceDriver.CalculationInterface;
-using DeviceDriver.DeviceParameterDescriptions;
-using CommunicationDevice;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -5,15 +5,9 @@ namespace DeviceDriver.AttributeComputation
 	using System.Diagnostics;
 	using DeviceDriver.Types;
 	using global::Types;
-	using Interfaces;
 
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 		{
-		/// <summary>
-		/// One logger serves every refresh method in this class, named after the declaring type, so
-		/// all "Destroying Parameters" messages share one logger name.
-		/// </summary>
-		private static readonly log4net.ILog log = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 
 		/// <summary>Refreshes attribute 'CorTB_0_REFRESH6_SYSUNITTEMPERATURE_REFRESH': when online and the source parameter has changed, the dependent parameters are destroyed.</summary>
 		/// <param name="me">Pointer to instance of 'CAttributeComputation' class.</param>

@@ -1,7 +1,3 @@
-using CommonServices;
-using DeviceDriver.FunctionCalling;
-using DeviceDriver.Macros;
-using DeviceDriver.Interfaces;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
 #pragma warning disable 169

@@ -1,8 +1,6 @@
 using System;
 using Types;
-using DDL.DDObject.Methods;
 using DeviceDriver.Types;
-using DeviceDriver.SdcStackInterface;
 
 #pragma warning disable 219
 

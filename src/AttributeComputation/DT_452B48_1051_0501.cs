@@ -1,7 +1,5 @@
 namespace DeviceDriver.AttributeComputation {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {
-        private delegate void WaitForFinished(global::Types.tMethodExecCallBack callback);
-        private delegate void WaitForFinished2(global::Types.tMethodExecCallBack callback, global::Types.eOnOfflineIdx toDataset);
     }
 }
 namespace DeviceDriver.AttributeComputation {
@@ -215,7 +213,7 @@ namespace DeviceDriver.AttributeComputation {
         /// </summary>
         internal void StartComputeThread(CAttributeComputation AttributeComputation, CComputationQueue CompQueue, IDebuggerLayer DebuggerLayer) {
             m_AttributeComputation = AttributeComputation;
-            m_AttributeComputationConsProd = AttributeComputation;
+            m_AttributeComputationConsProd = (CProducerConsumer)AttributeComputation;
             m_DebuggerLayer = DebuggerLayer;
             m_ComputationQueue = CompQueue;
             MaintainComputeThread = CComputeThread.eMaintainThread.noMaintain;

@@ -1,4 +1,3 @@
-using HCF.Types;
 using Types;
 using DeviceDriver.Types;
 

@@ -7,7 +7,7 @@ namespace DeviceDriver.Types
     /// <summary>
     /// Object representing a singlevalued value of an attribute in helper.exe (half DDL)
     /// </summary>
-    public abstract class CAttrValueSingleValueBase:CAttributeValueBase, IAttrVariableType, IAttrValueSingleValueBase	// abstract since we need the GetDataItem methods implemented by the substituting types
+    public abstract partial class CAttrValueSingleValueBase:CAttributeValueBase, IAttrVariableType, IAttrValueSingleValueBase	// abstract since we need the GetDataItem methods implemented by the substituting types
 	{
 		#region =====================IAttrValueSingleValueBase Member Functions======================
 		/// <summary>

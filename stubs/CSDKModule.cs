@@ -1,0 +1,65 @@
+// Stand-in for the frame application's SDK module (the host side of the driver): messages are
+// printed and recorded, the online state is granted on request.
+using System;
+using System.Collections.Generic;
+
+namespace DeviceDriver
+{
+    public interface ISDKModule_ForDDMethods
+    {
+        void Acknowledge(string text);
+        void ErrorMessage(string text);
+        bool isOfflineAborted();
+    }
+
+    public class CSDKModule : ISDKModule_ForDDMethods
+    {
+        /// <summary>Every message and acknowledge text the driver sent, in order.</summary>
+        public readonly List<string> Messages = new List<string>();
+
+        public string DTMInstanceID { get; set; } = "DTM1";
+
+        public bool IsOnline { get; private set; }
+
+        /// <summary>Raised, shortly after each request to be online, once the connection is there.</summary>
+        public event Action WentOnline;
+
+        public void RequestOnlineState(bool online)
+        {
+            IsOnline = online;
+            if (online)
+                System.Threading.ThreadPool.QueueUserWorkItem(_ =>
+                {
+                    System.Threading.Thread.Sleep(10);
+                    WentOnline?.Invoke();
+                });
+        }
+
+        public void Acknowledge(string text)
+        {
+            Record("acknowledge: " + text);
+        }
+
+        public void ErrorMessage(string text)
+        {
+            Record("error: " + text);
+        }
+
+        public bool isOfflineAborted()
+        {
+            return false;
+        }
+
+        private void Record(string text)
+        {
+            lock (Messages)
+                Messages.Add(text);
+            Console.WriteLine("[frame] " + text);
+        }
+    }
+
+    /// <summary>The frame's debugger layer; the driver only hands it on.</summary>
+    public interface IDebuggerLayer
+    {
+    }
+}
