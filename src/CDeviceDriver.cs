@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Threading;
 using DeviceDriver.AttributeComputation;
 using log4net;
 using SDKFFPROTOCOLLib;
@@ -47,6 +48,8 @@ namespace DeviceDriver
         private readonly DeviceInteraction.CProducerConsumer m_DeviceInteraction;
         private readonly AttributeComputation.CProducerConsumer m_AttributeComputation;
         private readonly CDelayedAttributeComputation m_DelayedAttributeComputation;
+        private readonly Timer m_UnqueueTimer;
+        private const int UnqueuePeriod = 20;
 
         /// <summary>
         /// Loads the driver on the device connection of the frame: creates the device interaction,
@@ -58,7 +61,13 @@ namespace DeviceDriver
             m_AttributeComputation = new AttributeComputation.CProducerConsumer();
             m_DeviceInteraction.AttributeComputationProdCons = m_AttributeComputation;
             m_DelayedAttributeComputation = new CDelayedAttributeComputation(m_AttributeComputation, sdkModule);
-            sdkModule.WentOnline += m_DelayedAttributeComputation.UnqueueAll;
+            // The requests the delayed front queues are handed on while the frame is online.
+            m_UnqueueTimer = new Timer(_ =>
+            {
+                if (sdkModule.IsOnline)
+                    lock (m_DelayedAttributeComputation)
+                        m_DelayedAttributeComputation.UnqueueAll();
+            }, null, UnqueuePeriod, UnqueuePeriod);
             m_DelayedAttributeComputation.StartAttributeComputation(m_DeviceInteraction, debuggerLayer, sdkModule);
         }
 
@@ -71,6 +80,7 @@ namespace DeviceDriver
         /// <summary>Ends the attribute computation.</summary>
         public void Stop()
         {
+            m_UnqueueTimer.Dispose();
             m_DelayedAttributeComputation.StopAttributeComputation();
         }
 

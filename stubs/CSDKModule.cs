@@ -21,18 +21,10 @@ namespace DeviceDriver
 
         public bool IsOnline { get; private set; }
 
-        /// <summary>Raised, shortly after each request to be online, once the connection is there.</summary>
-        public event Action WentOnline;
-
+        /// <summary>The frame grants the online state at once.</summary>
         public void RequestOnlineState(bool online)
         {
             IsOnline = online;
-            if (online)
-                System.Threading.ThreadPool.QueueUserWorkItem(_ =>
-                {
-                    System.Threading.Thread.Sleep(10);
-                    WentOnline?.Invoke();
-                });
         }
 
         public void Acknowledge(string text)

@@ -40,6 +40,12 @@ namespace DeviceDriver.AttributeComputation
                 m_Queues[ev] = new Queue<Action>();
         }
 
+        /// <summary>The number of cycles the compute thread has run.</summary>
+        internal ulong ComputeCycles
+        {
+            get { return m_ComputeThread.NumThreadCycles; }
+        }
+
         /// <summary>True when no request waits and the compute thread has nothing left to compute.</summary>
         internal bool IsThreadEmpty
         {
@@ -178,7 +184,7 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>Queues the sanity check after an offline-to-online copy; returns the compute-thread cycle after which it has run.</summary>
         internal new ulong SanityCheckAfterCopyOfflineToOnline()
         {
-            ulong cycle = m_ComputeThread.NumThreadCycles + 1;
+            ulong cycle = m_ComputeThread.NumThreadCycles;
             Produce(UpdateFromDeviceInteractionEvent, () => base.SanityCheckAfterCopyOfflineToOnline());
             return cycle;
         }

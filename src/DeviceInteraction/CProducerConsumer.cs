@@ -41,6 +41,8 @@ namespace DeviceDriver.DeviceInteraction
         private readonly tParamFlags[] m_Flags = new tParamFlags[ParamCount];
         private readonly uint[] m_ResponseCode = new uint[ParamCount];
         private readonly int[][] m_Required = { new int[ParamCount], new int[ParamCount] };
+        private readonly List<KeyValuePair<eParamIdx, ulong>> m_UpdatedPending = new List<KeyValuePair<eParamIdx, ulong>>();
+        private readonly System.Threading.Timer m_UpdatedTimer;
 
         public CProducerConsumer(ISDKFFFms device, uint vfdHandle)
         {
@@ -54,6 +56,7 @@ namespace DeviceDriver.DeviceInteraction
             }
             for (int p = 0; p < ParamCount; p++)
                 m_Flags[p] = tParamFlags.ComputeRequiredFlag | tParamFlags.IsHiddenFlag;
+            m_UpdatedTimer = new System.Threading.Timer(_ => ClearUpdated(), null, 20, 20);
         }
 
         /// <summary>The attribute computation that hears of every change.</summary>
@@ -221,15 +224,48 @@ namespace DeviceDriver.DeviceInteraction
             m_ResponseCode[(int)param] = (uint)rc;
             if (rc != 0)
             {
-                ChangeFlags(param, tParamFlags.CommError, true);
+                ChangeFlags(param, tParamFlags.CommError | tParamFlags.Updated, true);
+                ClearUpdatedLater(param);
                 return false;
             }
             int offset = 0;
             value.SetValueBytes(data, ref offset);
             ChangeFlags(param, tParamFlags.CommError, false);
-            ChangeFlags(param, tParamFlags.Valid | tParamFlags.InitializedFlag | tParamFlags.INITIAL_READ_RETURN__TIMESTAMP_VALID, true);
+            ChangeFlags(param, tParamFlags.Valid | tParamFlags.Updated | tParamFlags.InitializedFlag | tParamFlags.INITIAL_READ_RETURN__TIMESTAMP_VALID, true);
             ChangeFlags(param, tParamFlags.ComputeRequiredFlag, false);
+            ClearUpdatedLater(param);
             return true;
+        }
+
+        /// <summary>
+        /// A read that came back is reported with Updated set; once the attribute computation has
+        /// passed that on (two compute cycles later, and idle), Updated is cleared and reported again.
+        /// </summary>
+        private void ClearUpdatedLater(eParamIdx param)
+        {
+            if (AttributeComputationProdCons != null)
+                lock (m_UpdatedPending)
+                    m_UpdatedPending.Add(new KeyValuePair<eParamIdx, ulong>(param, AttributeComputationProdCons.ComputeCycles + 2));
+        }
+
+        private void ClearUpdated()
+        {
+            List<eParamIdx> due = new List<eParamIdx>();
+            lock (m_UpdatedPending)
+            {
+                if (m_UpdatedPending.Count == 0 || !AttributeComputationProdCons.IsThreadEmpty)
+                    return;
+                ulong cycles = AttributeComputationProdCons.ComputeCycles;
+                foreach (KeyValuePair<eParamIdx, ulong> pending in m_UpdatedPending)
+                    if (pending.Value <= cycles)
+                        due.Add(pending.Key);
+                m_UpdatedPending.RemoveAll(pending => pending.Value <= cycles);
+            }
+            foreach (eParamIdx param in due)
+            {
+                ChangeFlags(param, tParamFlags.Updated, false);
+                AttributeComputationProdCons.StatusUpdate(param, eOnOfflineIdx.Online);
+            }
         }
 
         private bool Write(eParamIdx param)

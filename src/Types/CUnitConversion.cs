@@ -1,9 +1,89 @@
+// Generated data: conversion of a value between two units (string ids) of one quantity.
 using System;
+using System.Collections.Generic;
+using System.Globalization;
 
 namespace DeviceDriver.Types
 {
-    internal static class CUnitConversion
+    /// <summary>
+    /// Converts a value between the units the unit relations name by string id. Quantities: D, DV, KV, M, MF, P, PCT, SD, SV, SVF, T, V, VF.
+    /// Each unit: "id:quantity:factor[:offset]", base value = (value + offset) * factor.
+    /// </summary>
+    public static class CUnitConversion
     {
-        internal static double UnitConversion(ushort newUnit, double value, ushort oldUnit) { throw new NotImplementedException(); }
+        private const string Units =
+            "6:MF:0.001 7:MF:1.66666666667e-05 8:MF:2.77777777778e-07 9:MF:1.15740740741e-08 10:MF:1 11:MF:0.0166666666667 " +
+            "12:MF:0.000277777777778 13:MF:1.15740740741e-05 14:MF:0.45359237 15:MF:0.00755987283333 " +
+            "16:MF:0.000125997880556 17:MF:5.24991168981e-06 18:MF:907.18474 19:MF:15.1197456667 20:MF:0.251995761111 " +
+            "21:MF:0.0104998233796 22:MF:1000 23:MF:16.6666666667 24:MF:0.277777777778 25:MF:0.0115740740741 " +
+            "26:MF:1016.0469088 27:MF:16.9341151467 28:MF:0.282235252444 29:MF:0.0117598021852 30:VF:1e-06 " +
+            "31:VF:1.66666666667e-08 32:VF:2.77777777778e-10 33:VF:1.15740740741e-11 34:VF:0.001 35:VF:1.66666666667e-05 " +
+            "36:VF:2.77777777778e-07 37:VF:1.15740740741e-08 38:VF:1 39:VF:0.0166666666667 40:VF:0.000277777777778 " +
+            "41:VF:1.15740740741e-05 42:VF:1e-06 43:VF:1.66666666667e-08 44:VF:2.77777777778e-10 45:VF:1.15740740741e-11 " +
+            "46:VF:0.001 47:VF:1.66666666667e-05 48:VF:2.77777777778e-07 49:VF:1.15740740741e-08 50:VF:0.1 " +
+            "51:VF:0.00166666666667 52:VF:2.77777777778e-05 53:VF:1.15740740741e-06 54:VF:1000 55:VF:16.6666666667 " +
+            "56:VF:0.277777777778 57:VF:0.0115740740741 58:VF:1233.48183755 59:VF:20.5580306258 60:VF:0.342633843763 " +
+            "61:VF:0.0142764101568 62:VF:0.028316846592 63:VF:0.0004719474432 64:VF:7.86579072e-06 65:VF:3.2774128e-07 " +
+            "66:VF:2.95735295625e-05 67:VF:4.92892159375e-07 68:VF:8.21486932292e-09 69:VF:3.42286221788e-10 " +
+            "70:VF:0.003785411784 71:VF:6.30901964e-05 72:VF:1.05150327333e-06 73:VF:4.38126363889e-08 74:VF:3785.411784 " +
+            "75:VF:63.0901964 76:VF:1.05150327333 77:VF:0.0438126363889 78:VF:0.119240471196 79:VF:0.0019873411866 " +
+            "80:VF:3.312235311e-05 81:VF:1.38009804625e-06 82:VF:0.117347765304 83:VF:0.0019557960884 " +
+            "84:VF:3.25966014733e-05 85:VF:1.35819172806e-06 86:VF:0.158987294928 87:VF:0.0026497882488 " +
+            "88:VF:4.416313748e-05 89:VF:1.84013072833e-06 90:VF:0.20819764812 91:VF:0.003469960802 " +
+            "92:VF:5.78326800333e-05 93:VF:2.40969500139e-06 94:VF:0.00454609 95:VF:7.57681666667e-05 " +
+            "96:VF:1.26280277778e-06 97:VF:5.26167824074e-08 98:VF:4546.09 99:VF:75.7681666667 100:VF:1.26280277778 " +
+            "101:VF:0.0526167824074 102:VF:0.16365924 103:VF:0.002727654 104:VF:4.54609e-05 105:VF:1.89420416667e-06 " +
+            "106:VF:0.158987223307 107:VF:0.00264978705512 108:VF:4.41631175853e-05 109:VF:1.84012989939e-06 " +
+            "110:VF:3.785411784 111:VF:0.0630901964 112:VF:0.00105150327333 113:VF:4.38126363889e-05 114:VF:4.54609 " +
+            "115:VF:0.0757681666667 116:VF:0.00126280277778 117:VF:5.26167824074e-05 118:SVF:0.001 " +
+            "119:SVF:1.66666666667e-05 120:SVF:2.77777777778e-07 121:SVF:1.15740740741e-08 122:SVF:1 " +
+            "123:SVF:0.0166666666667 124:SVF:0.000277777777778 125:SVF:1.15740740741e-05 126:SVF:0.947943779282 " +
+            "127:SVF:0.015799062988 128:SVF:0.000263317716467 129:SVF:1.09715715195e-05 130:SVF:0.0267911250635 " +
+            "131:SVF:0.000446518751058 132:SVF:7.4419791843e-06 133:SVF:3.10082466013e-07 134:D:1000 135:D:1000 136:D:1000 " +
+            "137:D:1000 138:D:1 139:D:999.972 140:D:999.1026 141:D:998.2071 142:D:999.972 143:D:999.1026 144:D:998.2071 " +
+            "145:D:16.018463374 146:D:119.826427317 147:D:3.80401356562 148:D:3.86536862313 149:D:2.85301017421 " +
+            "150:D:2.17866231485 151:D:99.7763726631 152:D:2.77156590731 153:D:2.85301145944 154:D:1 155:SD:1 156:SD:1000 " +
+            "157:SD:1.05491488193 158:SD:1054.91488193 159:SD:16.9306951061 160:T:1 161:T:1:273.15 " +
+            "162:T:0.555555555556:459.67 163:T:0.555555555556 164:PCT:1 169:P:1 170:P:1000 171:P:1000000 172:P:100000 " +
+            "180:P:1000 181:P:1000000 182:P:100000 183:P:100 184:P:6894.75729317 190:M:0.001 191:M:1 192:M:1000 " +
+            "193:M:0.028349523125 194:M:0.45359237 195:M:907.18474 196:V:1e-06 197:V:0.001 198:V:1 199:V:1e-06 200:V:0.001 " +
+            "201:V:0.1 202:V:1000 203:V:1233.48183755 204:V:0.028316846592 205:V:2.95735295625e-05 206:V:0.003785411784 " +
+            "207:V:3785.411784 208:V:0.119240471196 209:V:0.117347765304 210:V:0.158987294928 211:V:0.20819764812 " +
+            "212:V:0.00454609 213:V:4546.09 214:V:0.16365924 215:V:0.158987223307 216:V:3.785411784 217:SV:0.001 218:SV:1 " +
+            "219:SV:0.000947943779282 220:SV:0.947943779282 221:SV:0.0267911250635 505:KV:1e-06 508:DV:1 509:DV:0.001 " +
+            "515:KV:1 547:DV:0.001 549:KV:1e-06 553:DV:0.1 558:KV:0.0001 710:T:1 717:T:1:273.15 " +
+            "760:T:0.555555555556:459.67 776:T:0.555555555556 23004:PCT:1";
+
+        private struct Unit
+        {
+            internal string Quantity;
+            internal double Factor;
+            internal double Offset;
+        }
+
+        private static readonly Dictionary<ushort, Unit> s_Units = new Dictionary<ushort, Unit>();
+
+        static CUnitConversion()
+        {
+            foreach (string item in Units.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] f = item.Split(':');
+                s_Units[ushort.Parse(f[0])] = new Unit
+                {
+                    Quantity = f[1],
+                    Factor = double.Parse(f[2], CultureInfo.InvariantCulture),
+                    Offset = f.Length > 3 ? double.Parse(f[3], CultureInfo.InvariantCulture) : 0,
+                };
+            }
+        }
+
+        /// <summary>The value given in oldUnit, expressed in newUnit; unchanged when the two units are not of one quantity.</summary>
+        public static double UnitConversion(ushort newUnit, double value, ushort oldUnit)
+        {
+            Unit from, to;
+            if (newUnit == oldUnit || !s_Units.TryGetValue(oldUnit, out from) || !s_Units.TryGetValue(newUnit, out to) || from.Quantity != to.Quantity)
+                return value;
+            return (value + from.Offset) * from.Factor / to.Factor - to.Offset;
+        }
     }
 }

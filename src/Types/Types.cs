@@ -25,7 +25,8 @@ namespace Types
         // "needs computing": set when queued or marked dirty, cleared by every handler after computing
         COMPUTATION_FLAG = 0x4,
         INIT_COMP_FLAG = 0x8,
-        Fixed = 0x10,
+        // .70 marks an attribute without a compute routine Fixed: its value is constant
+        Fixed = FLAG_IS_CONST_VALUE,
         Recover = 0x20,
         PermanentlyNotRecoverable = 0x40,
         ValueRel = 0x80,
@@ -162,6 +163,7 @@ namespace Types
         KIND_UI = 1,
         KIND_CLASS = 2,
         KIND_VAR_LIST = 3,
+        KIND_METHOD = 4,
     }
 
     /// <summary>Outcome of entering or leaving an edit scope.</summary>
