@@ -1419,8 +1419,9 @@ namespace DeviceDriver.DDMethods
 
       public bool WaitGetReceivedData(int timeOutMsec, out global::Types.IAttributeValueBase value, out global::Types.tAttributeFlags attrflags, out global::Types.tParamFlags paramflags, out int Attr, out eOnOfflineIdx Status) {
         // On a timeout, value is null and every other out value is zero. Callers must check the
-        // return value first.
-        bool timeout = !_ReceivedEvent.WaitOne(timeOutMsec, false);
+        // return value first. Callbacks that came together set the event once: those still
+        // queued are taken without waiting, and an event left set by them counts as no callback.
+        bool timeout = _receivedCallbacks.Count == 0 && (!_ReceivedEvent.WaitOne(timeOutMsec, false) || _receivedCallbacks.Count == 0);
         if (!timeout) {
           lock (_receivedCallbacks.SyncRoot) {
             value = (global::Types.IAttributeValueBase)_receivedCallbacks.Dequeue();

@@ -73,9 +73,10 @@ namespace DeviceDriver.DDMethods
     }
 
     /// <summary>
-    /// The method GUI of the host: prompt, edit value and choices are written to the method-GUI
-    /// parameters (offline dataset), whose observers the host is; the host answers by setting
-    /// the dialog button to Activated, and the edit value or the choice.
+    /// The method GUI of the host: edit value and choices, then the prompt (when the dialog is made
+    /// visible) are written to the method-GUI parameters (offline dataset), whose observers the
+    /// host is; the host answers by setting the edit value or the choice, then the dialog button to
+    /// Activated.
     /// </summary>
     internal class CMethodGUI : CMethodGUIBase, IMethodGUI
     {
@@ -85,6 +86,7 @@ namespace DeviceDriver.DDMethods
         private const eParamIdx ChoiceParam = eParamIdx.idxParam___DDC_addons_0_LOCAL10___DDC__MethodGUI_Choice;
 
         private readonly DeviceInteraction.CProducerConsumer m_DeviceInteraction;
+        private string m_Prompt = "";
 
         /// <summary>allowAbort is false for an abort method's GUI; this GUI offers no abort of its own.</summary>
         internal CMethodGUI(CProducerConsumer attributeComputation, bool allowAbort)
@@ -104,7 +106,14 @@ namespace DeviceDriver.DDMethods
 
         public void DialogButton1(eButtonStatus status) { Show(ButtonParam, (int)status); }
 
-        public void Prompt(string text) { Show(PromptParam, text); }
+        /// <summary>The prompt is shown when the dialog is made visible, after its button is set up.</summary>
+        public void Prompt(string text) { m_Prompt = text; }
+
+        public new void SetVisibleDialogElems(eVisibleElems elems)
+        {
+            base.SetVisibleDialogElems(elems);
+            Show(PromptParam, (elems & eVisibleElems.Prompt) != 0 ? m_Prompt : "");
+        }
 
         public void EditValue(object value) { Show(EditParam, value is byte[] bytes ? CDeviceDriver.ConvertByteArrayToString(bytes) : Convert.ToString(value)); }
 

@@ -217,10 +217,18 @@ namespace DeviceDriver.DeviceInteraction
             return m_Device.GetOd(request);
         }
 
+        /// <summary>The DD's local parameters (LOCALn) live in the driver only; the device has no object for them.</summary>
+        private static bool IsLocal(eParamIdx param)
+        {
+            string name = CParameterTable.GetName(param);
+            return name != null && System.Text.RegularExpressions.Regex.IsMatch(name, @"_LOCAL\d+_");
+        }
+
         private bool Read(eParamIdx param)
         {
             IParamValue value = m_Value[1][(int)param];
-            int rc = m_Device.Read(m_VfdHandle, CParameterTable.GetODIndex(param), 0, value.GetValueBytes().Length, out byte[] data);
+            byte[] data = null;
+            int rc = IsLocal(param) ? 0 : m_Device.Read(m_VfdHandle, CParameterTable.GetODIndex(param), 0, value.GetValueBytes().Length, out data);
             m_ResponseCode[(int)param] = (uint)rc;
             if (rc != 0)
             {
@@ -229,7 +237,8 @@ namespace DeviceDriver.DeviceInteraction
                 return false;
             }
             int offset = 0;
-            value.SetValueBytes(data, ref offset);
+            if (data != null)
+                value.SetValueBytes(data, ref offset);
             ChangeFlags(param, tParamFlags.CommError, false);
             ChangeFlags(param, tParamFlags.Valid | tParamFlags.Updated | tParamFlags.InitializedFlag | tParamFlags.INITIAL_READ_RETURN__TIMESTAMP_VALID, true);
             ChangeFlags(param, tParamFlags.ComputeRequiredFlag, false);
@@ -275,7 +284,7 @@ namespace DeviceDriver.DeviceInteraction
             request.Index = CParameterTable.GetODIndex(param);
             request.RequestDataByteArray = m_Value[1][(int)param].GetValueBytes();
             ChangeFlags(param, tParamFlags.Written | tParamFlags.CommError, false);
-            int rc = m_Device.WriteIndex(request);
+            int rc = IsLocal(param) ? 0 : m_Device.WriteIndex(request);
             m_ResponseCode[(int)param] = (uint)rc;
             ChangeFlags(param, rc == 0 ? tParamFlags.Written | tParamFlags.Valid : tParamFlags.CommError, true);
             return rc == 0;

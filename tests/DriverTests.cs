@@ -1,0 +1,135 @@
+using System;
+using DeviceDriver.Types;
+using global::Types;
+using Xunit;
+using A = DeviceDriver.Types.eAttributeIdx;
+
+namespace DeviceDriver.Tests
+{
+    /// <summary>Jobs J1-J4 through CDeviceDriver as the host uses it, and the error paths of the runtime.</summary>
+    public class DriverTests
+    {
+        private const eOnOfflineIdx Offline = eOnOfflineIdx.Offline;
+        private const eOnOfflineIdx Online = eOnOfflineIdx.Online;
+        private const A MassFlowUnitText = A.attrIdx_CorTB_0_PARAM13_MEASVARMASSFLOW_cil_constant_unit_attr;
+        private const A MassFlowUnit = A.attrIdx_CorTB_0_PARAM15_SYSUNITMASSFLOW__ParamValueAttr;
+
+        [Fact]
+        public void StartComputesEveryAttributeOnceAndStopEndsTheComputation()
+        {
+            using (Host host = new Host())
+            {
+                // mass flow unit 6 (kg/h) in the project gives unit text id 12
+                host.Observe(MassFlowUnitText, Offline);
+                host.Expect(MassFlowUnitText, Offline, "12");
+                Assert.Throws<SystemException>(() => host.Driven.StartAttributeComputation(
+                    new DeviceInteraction.CProducerConsumer(host.Device, 1), null, host.Frame));
+                host.Driven.StopObserve(MassFlowUnitText, Offline, host.Observer);
+            }
+        }
+
+        [Fact]
+        public void ObserversGetTheValueOfEveryKindOfHandler()
+        {
+            using (Host host = new Host())
+            {
+                A[] attrs =
+                {
+                    MassFlowUnitText,
+                    A.attrIdx_CorTB_0_PARAM41_PROCPARAFIXREFDENSITY_cil_handling_attr,
+                    A.attrIdx_CorTB_0_PARAM41_PROCPARAFIXREFDENSITY_cil_validity_attr,
+                    A.attrIdx___integrator_0_PARAM5_MODE_BLK4_NORMAL_enumerated,
+                    A.attrIdx_DTMObjects_0_MENU13_hmiBlock12_Menu_cil_menu_items_attr,
+                    A.attrIdx_CorTB_0_UNIT1_PROCPARAFIXREFDENSITY_UNITREL_cil_unit_relation_attr,
+                    A.attrIdx_CorTB_0_REFRESH1_SYSUNITVOLFLOW_REFRESH_cil_refresh_relation_attr,
+                    A.attrIdx___resource_block_2_0_PARAM5_MODE_BLK_cil_members_attr,
+                };
+                foreach (A attr in attrs)
+                    host.Observe(attr, Offline);
+                host.Expect(attrs[0], Offline, "12");
+                host.Expect(attrs[1], Offline, "editable");
+                host.Expect(attrs[2], Offline, "False");
+                // permitted modes 0x98: bits 3, 4 and 7 mark items 3, 4 and 7
+                host.Expect(attrs[3], Offline, "00011001");
+                host.Expect(attrs[4], Offline, "1111");
+                host.Expect(attrs[5], Offline, "137");
+                host.Expect(attrs[6], Offline, null);
+                host.Expect(attrs[7], Offline, "0000");
+
+                // online the device's locked write lock and out-of-service block make it read-only
+                host.Device[DeviceInteraction.CParameterTable.GetODIndex(eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK2_ACTUAL)] = new byte[] { 0x80 };
+                host.Device[DeviceInteraction.CParameterTable.GetODIndex(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING)] = new byte[] { 1 };
+                host.Observe(attrs[1], Online);
+                Assert.Equal(eMethodExecStatus.METHOD_SUCCESSFULL, Host.Run(cb => host.Driven.RefreshDataset(Online, cb)));
+                host.Expect(attrs[1], Online, "read-only");
+            }
+        }
+
+        [Fact]
+        public void ParameterChangesRecomputeTheObservedDependants()
+        {
+            using (Host host = new Host())
+            {
+                host.Observe(MassFlowUnitText, Offline);
+                host.Observe(MassFlowUnitText, Online);
+                host.Expect(MassFlowUnitText, Online, "12");
+
+                host.Driven.SetValue(MassFlowUnit, Offline, 3, null);
+                host.Expect(MassFlowUnitText, Offline, "9");
+
+                // a new value on the device reaches the online observer with the refresh
+                host.Device[DeviceInteraction.CParameterTable.GetODIndex(eParamIdx.idxParam_CorTB_0_PARAM15_SYSUNITMASSFLOW)] = new byte[] { 10 };
+                Assert.Equal(eMethodExecStatus.METHOD_SUCCESSFULL, Host.Run(cb => host.Driven.RefreshDataset(Online, cb)));
+                host.Expect(MassFlowUnitText, Online, "16");
+            }
+        }
+
+        [Fact]
+        public void DatasetsAreCopiedBothWays()
+        {
+            using (Host host = new Host())
+            {
+                host.Observe(MassFlowUnitText, Online);
+                host.Expect(MassFlowUnitText, Online, "12");
+                host.Driven.SetValue(MassFlowUnit, Offline, 3, null);
+
+                Assert.Equal(eMethodExecStatus.METHOD_SUCCESSFULL, Host.Run(cb => host.Driven.CopyDataset(Offline, Online, cb)));
+                host.Expect(MassFlowUnitText, Online, "9");
+                // the unit read from the device before is downloaded with the copy
+                Assert.Equal(new byte[] { 3 }, host.OnDevice(eParamIdx.idxParam_CorTB_0_PARAM15_SYSUNITMASSFLOW));
+
+                host.Device[DeviceInteraction.CParameterTable.GetODIndex(eParamIdx.idxParam_CorTB_0_PARAM15_SYSUNITMASSFLOW)] = new byte[] { 10 };
+                Assert.Equal(eMethodExecStatus.METHOD_SUCCESSFULL, Host.Run(cb => host.Driven.RefreshDataset(Online, cb)));
+                host.Observe(MassFlowUnitText, Offline);
+                Assert.Equal(eMethodExecStatus.METHOD_SUCCESSFULL, Host.Run(cb => host.Driven.CopyDataset(Online, Offline, cb)));
+                host.Expect(MassFlowUnitText, Offline, "16");
+            }
+        }
+
+        [Fact]
+        public void AValueOfTheWrongClassIsReportedAndTheComputationGoesOn()
+        {
+            using (Host host = new Host())
+            {
+                host.Driven.SetValue(MassFlowUnit, Offline, "kg/h", null);
+                host.ExpectMessage("error: Unexpected exception");
+                host.Observe(MassFlowUnitText, Offline);
+                host.Expect(MassFlowUnitText, Offline, "12");
+            }
+        }
+
+        [Fact]
+        public void AnAttributeIsNotComputedUntilItsParametersAreAvailable()
+        {
+            using (Host host = new Host(false))
+            {
+                host.Observe(MassFlowUnitText, Online);
+                host.Expect(MassFlowUnitText, Online, "0");
+
+                host.Device.Connected = true;
+                Assert.Equal(eMethodExecStatus.METHOD_SUCCESSFULL, Host.Run(cb => host.Driven.RefreshDataset(Online, cb)));
+                host.Expect(MassFlowUnitText, Online, "12");
+            }
+        }
+    }
+}
