@@ -147,19 +147,16 @@ namespace Example
 
         private static void WaitScope(string what, Action<tChangeScopeCallback> request)
         {
-            ManualResetEvent done = new ManualResetEvent(false);
-            request(status =>
-            {
-                Console.WriteLine("  [callback] " + what + ": " + status);
-                done.Set();
-            });
-            if (!done.WaitOne(30000))
-                Console.WriteLine("  [callback] " + what + ": no answer");
-            Settle();
+            Print(what, done => request(status => done(status)));
         }
 
         /// <summary>Runs a request that ends in a tMethodExecCallBack and prints the status it reports.</summary>
         private static void Wait(string what, Action<tMethodExecCallBack> request)
+        {
+            Print(what, done => request(status => done(status)));
+        }
+
+        private static void Print(string what, Action<Action<object>> request)
         {
             ManualResetEvent done = new ManualResetEvent(false);
             request(status =>

@@ -11,7 +11,7 @@ namespace DeviceDriver
     /// The driver: its static helpers, and the start that joins device interaction, attribute
     /// computation and the host.
     /// </summary>
-    public partial class CDeviceDriver
+    public class CDeviceDriver
     {
         /// <summary>The modes the attribute computation runs in.</summary>
         internal enum eExecutionMode

@@ -41,6 +41,7 @@ namespace DeviceDriver.Tests
             Assert.Equal(eMethodExecStatus.METHOD_FAILED, status);
             Assert.Equal(tParamFlags.CommError, layer.DevParameterGetFlags(Unit) & (tParamFlags.Written | tParamFlags.CommError));
             Assert.Equal((uint)CFieldDevice.AccessDenied, layer.DevParameterGetResponsecode(Unit));
+            Assert.Equal("6", ((IAttrValueSingleValueBase)layer.DevParameterGetValue(Unit, eOnOfflineIdx.Online)).GetValueString());
         }
 
         [Fact]

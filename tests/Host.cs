@@ -94,16 +94,17 @@ namespace DeviceDriver.Tests
         /// <summary>Runs a request that ends in a tMethodExecCallBack and returns the status it reports.</summary>
         internal static eMethodExecStatus Run(Action<tMethodExecCallBack> request)
         {
-            eMethodExecStatus result = (eMethodExecStatus)(-1);
-            ManualResetEvent done = new ManualResetEvent(false);
-            request(status => { result = status; done.Set(); });
-            Assert.True(done.WaitOne(30000), "no callback");
-            return result;
+            return Await<eMethodExecStatus>(done => request(status => done(status)));
         }
 
         internal static eChangeScopeStatus Scope(Action<tChangeScopeCallback> request)
         {
-            eChangeScopeStatus result = (eChangeScopeStatus)(-1);
+            return Await<eChangeScopeStatus>(done => request(status => done(status)));
+        }
+
+        private static T Await<T>(Action<Action<T>> request)
+        {
+            T result = default(T);
             ManualResetEvent done = new ManualResetEvent(false);
             request(status => { result = status; done.Set(); });
             Assert.True(done.WaitOne(30000), "no callback");

@@ -131,12 +131,19 @@ namespace DeviceDriver.DeviceInteraction
         /// </summary>
         public void SetValue(eParamIdx param, eOnOfflineIdx OnOffl, object value, tSetValueCallBack callback = null)
         {
-            ((CAttrValueSingleValueBase)m_Value[(int)OnOffl][(int)param]).ValueObject = value;
+            IParamValue stored = m_Value[(int)OnOffl][(int)param];
+            byte[] before = stored.GetValueBytes();
+            ((CAttrValueSingleValueBase)stored).ValueObject = value;
             bool ok = true;
             if (OnOffl == eOnOfflineIdx.Online)
+            {
                 ok = Write(param);
+                int offset = 0;
+                if (!ok)
+                    stored.SetValueBytes(before, ref offset);
+            }
             else
-                ChangeFlags(param, tParamFlags.Modified, true);
+                ChangeFlags(param, tParamFlags.Modified, true, eOnOfflineIdx.Offline);
             DevParameterValueUpdate(param, OnOffl);
             if (callback != null)
                 callback(ok ? eMethodExecStatus.METHOD_SUCCESSFULL : eMethodExecStatus.METHOD_FAILED);
@@ -290,8 +297,8 @@ namespace DeviceDriver.DeviceInteraction
             return rc == 0;
         }
 
-        /// <summary>Sets or clears flags and reports the change: IsHiddenFlag for the offline dataset, all others for the online one.</summary>
-        private void ChangeFlags(eParamIdx param, tParamFlags flags, bool set)
+        /// <summary>Sets or clears flags and reports the change: IsHiddenFlag for the offline dataset, the others for the dataset they concern (the device's, unless told).</summary>
+        private void ChangeFlags(eParamIdx param, tParamFlags flags, bool set, eOnOfflineIdx dataset = eOnOfflineIdx.Online)
         {
             tParamFlags old;
             lock (m_Flags)
@@ -306,7 +313,7 @@ namespace DeviceDriver.DeviceInteraction
             if ((flags & tParamFlags.IsHiddenFlag) != 0)
                 AttributeComputationProdCons.StatusFlagsUpdate(param, eOnOfflineIdx.Offline, old, tParamFlags.IsHiddenFlag, set);
             if ((flags & ~tParamFlags.IsHiddenFlag) != 0)
-                AttributeComputationProdCons.StatusFlagsUpdate(param, eOnOfflineIdx.Online, old, flags & ~tParamFlags.IsHiddenFlag, set);
+                AttributeComputationProdCons.StatusFlagsUpdate(param, dataset, old, flags & ~tParamFlags.IsHiddenFlag, set);
         }
     }
 
