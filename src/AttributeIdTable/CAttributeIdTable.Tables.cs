@@ -17,7 +17,6 @@ namespace DeviceDriver.AttributeIdTable
     {
         private static readonly int[] Kinds = { 2, 4, 5, 7, 8, 14, 15 };
         private const int ValueAttrOffset = 5216;
-        /// <summary>The kind of a DD method's TLO (eTLOKind has no member for it yet).</summary>
 
         /// <summary>Enumeration lists (CAttributeComputation.UnitLists): "param=list attribute".</summary>
         private const string ParamLists =
