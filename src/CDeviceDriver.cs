@@ -82,6 +82,7 @@ namespace DeviceDriver
         {
             m_UnqueueTimer.Dispose();
             m_DelayedAttributeComputation.StopAttributeComputation();
+            m_DeviceInteraction.Dispose();
         }
 
         /// <summary>Reports a failed consistency check through the caller's logger.</summary>

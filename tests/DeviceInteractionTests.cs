@@ -1,4 +1,3 @@
-using System.IO;
 using DeviceDriver.Types;
 using FieldDevice;
 using global::Types;
@@ -33,7 +32,7 @@ namespace DeviceDriver.Tests
         [Fact]
         public void AWriteTheDeviceRefusesEndsInCommError()
         {
-            CFieldDevice device = new CFieldDevice(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "FieldDevice.od"));
+            CFieldDevice device = new CFieldDevice(Host.ODFile);
             device.ReadOnlyIndices.Add(DeviceInteraction.CParameterTable.GetODIndex(Unit));
             DI layer = new DI(device, 1);
             eMethodExecStatus status = eMethodExecStatus.METHOD_SUCCESSFULL;

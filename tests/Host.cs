@@ -16,7 +16,10 @@ namespace DeviceDriver.Tests
     /// </summary>
     internal sealed class Host : IDisposable
     {
-        internal readonly CFieldDevice Device = new CFieldDevice(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FieldDevice.od"));
+        /// <summary>The device's object dictionary at start (copied beside the tests).</summary>
+        internal static readonly string ODFile = Path.Combine(Path.GetDirectoryName(typeof(Host).Assembly.Location), "FieldDevice.od");
+
+        internal readonly CFieldDevice Device = new CFieldDevice(ODFile);
         internal readonly CSDKModule Frame = new CSDKModule();
         internal readonly CDeviceDriver Driver;
         internal readonly IAttributeComputationProdCons_ForDeviceDriver Driven;

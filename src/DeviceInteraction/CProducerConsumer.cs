@@ -15,7 +15,7 @@ namespace DeviceDriver.DeviceInteraction
     /// written to the device through the FMS services. Every change of a value or a flag is
     /// reported to the attribute computation (ValueUpdate, StatusFlagsUpdate).
     /// </summary>
-    public class CProducerConsumer : IDeviceInteractionProdCons_ForDDMethods
+    public class CProducerConsumer : IDeviceInteractionProdCons_ForDDMethods, IDisposable
     {
         /// <summary>
         /// The refresh modes the handlers compare with: Normal, or 1, under each spelling the
@@ -57,6 +57,12 @@ namespace DeviceDriver.DeviceInteraction
             for (int p = 0; p < ParamCount; p++)
                 m_Flags[p] = tParamFlags.ComputeRequiredFlag | tParamFlags.IsHiddenFlag;
             m_UpdatedTimer = new System.Threading.Timer(_ => ClearUpdated(), null, 20, 20);
+        }
+
+        /// <summary>Stops reporting: the layer is no longer used.</summary>
+        public void Dispose()
+        {
+            m_UpdatedTimer.Dispose();
         }
 
         /// <summary>The attribute computation that hears of every change.</summary>
