@@ -87,11 +87,17 @@ namespace DeviceDriver.Tests
         internal void ExpectMessage(string text)
         {
             DateTime end = DateTime.Now.AddSeconds(20);
-            while (!Frame.Messages.Exists(m => m.StartsWith(text)))
+            while (!HasMessage(text))
             {
                 Assert.True(DateTime.Now < end, "no message " + text);
                 Thread.Sleep(50);
             }
+        }
+
+        internal bool HasMessage(string text)
+        {
+            lock (Frame.Messages)
+                return Frame.Messages.Exists(m => m.StartsWith(text));
         }
 
         /// <summary>Runs a request that ends in a tMethodExecCallBack and returns the status it reports.</summary>

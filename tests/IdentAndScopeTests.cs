@@ -24,7 +24,7 @@ namespace DeviceDriver.Tests
                 host.Expect(GetODMessage, eOnOfflineIdx.Offline, "GetOD: 196 object descriptions read");
                 host.Observe(DatasetState, eOnOfflineIdx.Online);
                 host.Expect(DatasetState, eOnOfflineIdx.Online, "1");
-                Assert.DoesNotContain(host.Frame.Messages, m => m.StartsWith("error"));
+                Assert.False(host.HasMessage("error"));
             }
         }
 
