@@ -85,6 +85,22 @@ namespace DeviceDriver.Tests
         }
 
         [Fact]
+        public void AUnitChangeConvertsTheValueInThatUnit()
+        {
+            using (Host host = new Host())
+            {
+                A relation = A.attrIdx_CorTB_0_UNIT1_PROCPARAFIXREFDENSITY_UNITREL_cil_unit_relation_attr;
+                host.Observe(relation, Online);
+                host.Expect(relation, Online, "137");
+                // the device's reference density unit changes from kg/l to kg/m³: 1 kg/l is written back as 1000 kg/m³
+                host.Device[DeviceInteraction.CParameterTable.GetODIndex(eParamIdx.idxParam_CorTB_0_PARAM42_REF_PARAM_FIXED_REF_DENSITY_UNIT)] = new byte[] { 4 };
+                Assert.Equal(eMethodExecStatus.METHOD_SUCCESSFULL, Host.Run(cb => host.Driven.RefreshDataset(Online, cb)));
+                host.Expect(relation, Online, "138");
+                Assert.Equal(new byte[] { 0x44, 0x7A, 0, 0 }, host.OnDevice(eParamIdx.idxParam_CorTB_0_PARAM41_PROCPARAFIXREFDENSITY));
+            }
+        }
+
+        [Fact]
         public void DatasetsAreCopiedBothWays()
         {
             using (Host host = new Host())
