@@ -15,8 +15,8 @@ namespace DeviceDriver.Tests
         public void AnOnlineValueIsWrittenToTheDeviceAndReadBack()
         {
             using (Host host = new Host())
+            using (DI layer = new DI(host.Device, 1))
             {
-                DI layer = new DI(host.Device, 1);
                 layer.SetValue(Unit, eOnOfflineIdx.Online, 7, null);
                 Assert.Equal(new byte[] { 7 }, host.OnDevice(Unit));
                 Assert.Equal(tParamFlags.Written | tParamFlags.Valid, layer.DevParameterGetFlags(Unit) & (tParamFlags.Written | tParamFlags.Valid | tParamFlags.CommError));
@@ -34,13 +34,15 @@ namespace DeviceDriver.Tests
         {
             CFieldDevice device = new CFieldDevice(Host.ODFile);
             device.ReadOnlyIndices.Add(DeviceInteraction.CParameterTable.GetODIndex(Unit));
-            DI layer = new DI(device, 1);
-            eMethodExecStatus status = eMethodExecStatus.METHOD_SUCCESSFULL;
-            layer.SetValue(Unit, eOnOfflineIdx.Online, 7, s => status = s);
-            Assert.Equal(eMethodExecStatus.METHOD_FAILED, status);
-            Assert.Equal(tParamFlags.CommError, layer.DevParameterGetFlags(Unit) & (tParamFlags.Written | tParamFlags.CommError));
-            Assert.Equal((uint)CFieldDevice.AccessDenied, layer.DevParameterGetResponsecode(Unit));
-            Assert.Equal("6", ((IAttrValueSingleValueBase)layer.DevParameterGetValue(Unit, eOnOfflineIdx.Online)).GetValueString());
+            using (DI layer = new DI(device, 1))
+            {
+                eMethodExecStatus status = eMethodExecStatus.METHOD_SUCCESSFULL;
+                layer.SetValue(Unit, eOnOfflineIdx.Online, 7, s => status = s);
+                Assert.Equal(eMethodExecStatus.METHOD_FAILED, status);
+                Assert.Equal(tParamFlags.CommError, layer.DevParameterGetFlags(Unit) & (tParamFlags.Written | tParamFlags.CommError));
+                Assert.Equal((uint)CFieldDevice.AccessDenied, layer.DevParameterGetResponsecode(Unit));
+                Assert.Equal("6", ((IAttrValueSingleValueBase)layer.DevParameterGetValue(Unit, eOnOfflineIdx.Online)).GetValueString());
+            }
         }
 
         [Fact]

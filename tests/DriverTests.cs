@@ -22,8 +22,8 @@ namespace DeviceDriver.Tests
                 // mass flow unit 6 (kg/h) in the project gives unit text id 12
                 host.Observe(MassFlowUnitText, Offline);
                 host.Expect(MassFlowUnitText, Offline, "12");
-                Assert.Throws<SystemException>(() => host.Driven.StartAttributeComputation(
-                    new DeviceInteraction.CProducerConsumer(host.Device, 1), null, host.Frame));
+                using (DeviceInteraction.CProducerConsumer other = new DeviceInteraction.CProducerConsumer(host.Device, 1))
+                    Assert.Throws<SystemException>(() => host.Driven.StartAttributeComputation(other, null, host.Frame));
                 host.Driven.StopObserve(MassFlowUnitText, Offline, host.Observer);
             }
         }
