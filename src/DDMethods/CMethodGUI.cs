@@ -27,7 +27,7 @@ namespace DeviceDriver.DDMethods
         void Terminate();
     }
 
-    /// <summary>What both method GUIs share: the dialog's enums and its state.</summary>
+    /// <summary>What both method GUIs share: the dialog's enums and the parts neither shows.</summary>
     internal abstract class CMethodGUIBase
     {
         internal enum eMethodStatus { running, waitingUserInput, waitingTime, aborting, finished }
@@ -48,8 +48,6 @@ namespace DeviceDriver.DDMethods
         protected static readonly ILog log = LogManager.GetLogger(typeof(CMethodGUIBase));
 
         protected string m_MethodName = "";
-        protected eMethodStatus m_Status;
-        protected eVisibleElems m_Visible;
 
         public void MethodName(string name) { m_MethodName = name; }
 
@@ -57,7 +55,6 @@ namespace DeviceDriver.DDMethods
 
         public void MethodStatus(eMethodStatus status)
         {
-            m_Status = status;
             log.Debug(m_MethodName + ": " + status);
         }
 
@@ -67,9 +64,9 @@ namespace DeviceDriver.DDMethods
 
         public void EditVar(string name) { }
 
-        public void SetVisibleDialogElems(eVisibleElems elems) { m_Visible = elems; }
+        public virtual void SetVisibleDialogElems(eVisibleElems elems) { }
 
-        public void Terminate() { m_Visible = eVisibleElems.none; }
+        public void Terminate() { }
     }
 
     /// <summary>
@@ -109,9 +106,8 @@ namespace DeviceDriver.DDMethods
         /// <summary>The prompt is shown when the dialog is made visible, after its button is set up.</summary>
         public void Prompt(string text) { m_Prompt = text; }
 
-        public new void SetVisibleDialogElems(eVisibleElems elems)
+        public override void SetVisibleDialogElems(eVisibleElems elems)
         {
-            base.SetVisibleDialogElems(elems);
             Show(PromptParam, (elems & eVisibleElems.Prompt) != 0 ? m_Prompt : "");
         }
 

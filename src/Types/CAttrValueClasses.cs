@@ -75,11 +75,6 @@ namespace DeviceDriver.Types
         {
             return m_Labels[itemNo];
         }
-
-        public uint GetItem_Value(ushort itemNo)
-        {
-            return m_Values[itemNo];
-        }
     }
 
     public class CAttrValueReal4 : CAttrValueSingleValueBase

@@ -52,7 +52,8 @@ namespace DeviceDriver.Types
             byte[] bytes;
             if (v is float fl) bytes = BitConverter.GetBytes(fl);
             else if (v is double d) bytes = BitConverter.GetBytes(d);
-            else bytes = BitConverter.GetBytes(Convert.ToUInt64(v is bool bo ? (bo ? 1 : 0) : v is sbyte || v is short || v is int ? (object)(ulong)Convert.ToInt64(v) : v));
+            else if (v is bool bo) bytes = BitConverter.GetBytes(bo ? 1UL : 0UL);
+            else bytes = BitConverter.GetBytes(unchecked((ulong)Convert.ToInt64(v)));
             if (BitConverter.IsLittleEndian) Array.Reverse(bytes);
             int size = EncodedSize(v);
             byte[] result = new byte[size];

@@ -82,7 +82,6 @@ namespace DeviceDriver.Types
     /// <summary>`runtime` part of a menu item.</summary>
     public struct tMenuItem_var
     {
-        public tListItemFlags flags;
     }
 
     /// <summary>
