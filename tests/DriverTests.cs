@@ -123,6 +123,38 @@ namespace DeviceDriver.Tests
         }
 
         [Fact]
+        public void ACopyCarriesValuesInTheirUnitUnconverted()
+        {
+            const eParamIdx density = eParamIdx.idxParam_CorTB_0_PARAM41_PROCPARAFIXREFDENSITY;
+            const eParamIdx densityUnit = eParamIdx.idxParam_CorTB_0_PARAM42_REF_PARAM_FIXED_REF_DENSITY_UNIT;
+            A relation = A.attrIdx_CorTB_0_UNIT1_PROCPARAFIXREFDENSITY_UNITREL_cil_unit_relation_attr;
+            using (Host host = new Host())
+            {
+                host.Observe(relation, Online);
+                host.Observe(relation, Offline);
+                Assert.Equal(eMethodExecStatus.METHOD_SUCCESSFULL, Host.Run(cb => host.Driven.RefreshDataset(Online, cb)));
+                host.Driven.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(densityUnit), Offline, 4, null);
+                host.Expect(relation, Offline, "138");
+                host.Driven.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(density), Offline, 500f, null);
+                Assert.Equal(eMethodExecStatus.METHOD_SUCCESSFULL, Host.Run(cb => host.Driven.CopyDataset(Offline, Online, cb)));
+                Assert.Equal(new byte[] { 0x43, 0xFA, 0, 0 }, host.OnDevice(density));
+            }
+            using (Host host = new Host())
+            {
+                host.Device[DeviceInteraction.CParameterTable.GetODIndex(densityUnit)] = new byte[] { 4 };
+                host.Device[DeviceInteraction.CParameterTable.GetODIndex(density)] = new byte[] { 0x44, 0x7A, 0, 0 };
+                A densityValue = CAttributeIdx.ParamIdx2ValueAttrIdx(density);
+                host.Observe(relation, Online);
+                host.Observe(relation, Offline);
+                host.Observe(densityValue, Online);
+                host.Expect(densityValue, Online, "1000");
+                host.Observe(densityValue, Offline);
+                Assert.Equal(eMethodExecStatus.METHOD_SUCCESSFULL, Host.Run(cb => host.Driven.CopyDataset(Online, Offline, cb)));
+                Assert.Equal("1000", host.Last(densityValue, Offline));
+            }
+        }
+
+        [Fact]
         public void AValueOfTheWrongClassIsReportedAndTheComputationGoesOn()
         {
             using (Host host = new Host())

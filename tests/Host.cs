@@ -83,6 +83,14 @@ namespace DeviceDriver.Tests
                 }
         }
 
+        /// <summary>What the observers of attr got last.</summary>
+        internal string Last(eAttributeIdx attr, eOnOfflineIdx dataset)
+        {
+            string key = Key(attr, dataset);
+            lock (m_Received)
+                return m_Received.FindLast(r => r.StartsWith(key)).Substring(key.Length);
+        }
+
         /// <summary>Waits until the frame got a message that starts with text.</summary>
         internal void ExpectMessage(string text)
         {

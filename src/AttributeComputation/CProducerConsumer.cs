@@ -157,7 +157,21 @@ namespace DeviceDriver.AttributeComputation
 
         void IAttributeComputationProdCons_ForDeviceDriver.CopyDataset(eOnOfflineIdx frDataset, eOnOfflineIdx toDataset, tMethodExecCallBack callback)
         {
-            Produce(CopyDatasetEvent, () => CopyDataset(frDataset, toDataset, callback));
+            // Until the copy calls back, the values it carries are neither converted by the unit
+            // relations nor, copied online to offline, dropped by them.
+            Produce(CopyDatasetEvent, () =>
+            {
+                DeviceInteraction.UpDownloadActive = true;
+                if (frDataset == eOnOfflineIdx.Online)
+                    DeviceInteraction.RefreshMode = DeviceDriver.DeviceInteraction.CProducerConsumer.eRefreshMode.REFRESH_MODE_OFFLINE;
+                CopyDataset(frDataset, toDataset, status =>
+                {
+                    DeviceInteraction.UpDownloadActive = false;
+                    DeviceInteraction.RefreshMode = DeviceDriver.DeviceInteraction.CProducerConsumer.eRefreshMode.Normal;
+                    if (callback != null)
+                        callback(status);
+                });
+            });
         }
 
         void IAttributeComputationProdCons_ForDeviceDriver.RefreshDataset(eOnOfflineIdx dataset, tMethodExecCallBack callback)
