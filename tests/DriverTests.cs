@@ -101,6 +101,23 @@ namespace DeviceDriver.Tests
         }
 
         [Fact]
+        public void AUnitRelationReadsTheValueItConvertsFromTheDevice()
+        {
+            using (Host host = new Host())
+            {
+                A relation = A.attrIdx_CorTB_0_UNIT1_PROCPARAFIXREFDENSITY_UNITREL_cil_unit_relation_attr;
+                host.Device[DeviceInteraction.CParameterTable.GetODIndex(eParamIdx.idxParam_CorTB_0_PARAM42_REF_PARAM_FIXED_REF_DENSITY_UNIT)] = new byte[] { 4 };
+                host.Device[DeviceInteraction.CParameterTable.GetODIndex(eParamIdx.idxParam_CorTB_0_PARAM41_PROCPARAFIXREFDENSITY)] = new byte[] { 0x44, 0x7A, 0, 0 };
+                host.Observe(relation, Online);
+                host.Expect(relation, Online, "138");
+                // 1000 kg/m³, only ever read for the relation, is written back as 1 kg/l
+                host.Driven.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(eParamIdx.idxParam_CorTB_0_PARAM42_REF_PARAM_FIXED_REF_DENSITY_UNIT), Online, 3, null);
+                host.Expect(relation, Online, "137");
+                Assert.Equal(new byte[] { 0x3F, 0x80, 0, 0 }, host.OnDevice(eParamIdx.idxParam_CorTB_0_PARAM41_PROCPARAFIXREFDENSITY));
+            }
+        }
+
+        [Fact]
         public void DatasetsAreCopiedBothWays()
         {
             using (Host host = new Host())

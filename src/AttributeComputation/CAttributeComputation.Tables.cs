@@ -1,9 +1,10 @@
 // Generated from the handler bodies; do not edit. Every StartCompute_attrIdx_X handler and
 // CDDMethod.DDMethod_attrIdx_X method is registered for attribute attrIdx_X with an initial value of
-// its kind; RequiredForCompute holds the parameters each handler reads with DevParameterGetValue
-// (also in the helpers and _cond functions it calls; parameters it only writes with SetValue or
-// Destroy are not listed); each value attribute (5216..7278) requires its own parameter and is
-// computed by StartComputeGeneric4ConstValue. DependendAttributes/ParamDependendAttributes are the
+// its kind; RequiredForCompute holds the parameters each handler reads with DevParameterGetValue,
+// then those whose value attributes it reads with AttributeGetValue (also in the helpers and _cond
+// functions it calls; parameters it only writes with SetValue or Destroy are not listed); each
+// value attribute (5216..7278) requires its own parameter and is computed by
+// StartComputeGeneric4ConstValue. DependendAttributes/ParamDependendAttributes are the
 // inverse. Members views and menu-item lists get their list values.
 using DeviceDriver.DDMethods;
 using DeviceDriver.DeviceInteraction;
@@ -1605,42 +1606,42 @@ namespace DeviceDriver.AttributeComputation
             E(2733, StartCompute_attrIdx_TotTB_0_REFRESH5_TOTASSIGN2_REFRESH_cil_refresh_relation_attr, NewParamValue(P.idxParam_TotTB_0_PARAM21_TOTASSIGN2), 3488, 3488);
             E(2734, StartCompute_attrIdx_TotTB_0_REFRESH6_TOTASSIGN3_REFRESH_cil_refresh_relation_attr, NewParamValue(P.idxParam_TotTB_0_PARAM27_TOTASSIGN3), 3489, 3489);
             E(2735, StartCompute_attrIdx_TotTB_0_REFRESH7_TOTRSTALL_REFRESH_cil_refresh_relation_attr, NewParamValue(P.idxParam_TotTB_0_PARAM30_TOTALLRST), 3490, 3490);
-            E(2737, StartCompute_attrIdx_CorTB_0_UNIT1_PROCPARAFIXREFDENSITY_UNITREL_cil_unit_relation_attr, new CAttrValueStringId(), 3491, 3491);
-            E(2738, StartCompute_attrIdx_CorTB_0_UNIT2_PROCPARALOWFLOWCUTONVAL_UNITREL_cil_unit_relation_attr, new CAttrValueStringId(), 3492, 3492);
-            E(2739, StartCompute_attrIdx_CorTB_0_UNIT3_PROCPARAREFERENCETEMP_UNITREL_cil_unit_relation_attr, new CAttrValueStringId(), 3493, 3493);
-            E(2740, StartCompute_attrIdx_CorTB_0_UNIT4_PROCPARAEPDADJUST_UNITREL_cil_unit_relation_attr, new CAttrValueStringId(), 3494, 3494);
-            E(2741, StartCompute_attrIdx_CorTB_0_UNIT5_PROCPARADENSITYSETVAL_UNITREL_cil_unit_relation_attr, new CAttrValueStringId(), 3495, 3495);
-            E(2742, StartCompute_attrIdx_CorTB_0_UNIT6_SENSCORIOLISPARA_TEMPMEAS_UNITREL_cil_unit_relation_attr, new CAttrValueStringId(), 3496, 3496);
-            E(2743, StartCompute_attrIdx_CorTB_0_UNIT7_SUPERVISIONSIMVAL_UNITREL_cil_unit_relation_attr, new CAttrValueStringId(), 3497, 3497);
-            E(2744, StartCompute_attrIdx_TotTB_0_UNIT1_TOTUNIT1_Unit_cil_unit_relation_attr, new CAttrValueStringId(), 3498, 3498);
-            E(2745, StartCompute_attrIdx_TotTB_0_UNIT2_TOTUNIT2_Unit_cil_unit_relation_attr, new CAttrValueStringId(), 3499, 3499);
-            E(2746, StartCompute_attrIdx_TotTB_0_UNIT3_TOTUNIT3_Unit_cil_unit_relation_attr, new CAttrValueStringId(), 3500, 3500);
-            E(2747, StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr, new CAttrValueStringId(), 3501, 3501);
-            E(2748, StartCompute_attrIdx___analog_input_block_0_UNIT2___unit_ai_out_cil_unit_relation_attr, new CAttrValueStringId(), 3502, 3502);
-            E(2749, StartCompute_attrIdx___analog_input_block_1_UNIT1___unit_ai_xd_cil_unit_relation_attr, new CAttrValueStringId(), 3503, 3503);
-            E(2750, StartCompute_attrIdx___analog_input_block_1_UNIT2___unit_ai_out_cil_unit_relation_attr, new CAttrValueStringId(), 3504, 3504);
-            E(2751, StartCompute_attrIdx___analog_input_block_2_UNIT1___unit_ai_xd_cil_unit_relation_attr, new CAttrValueStringId(), 3505, 3505);
-            E(2752, StartCompute_attrIdx___analog_input_block_2_UNIT2___unit_ai_out_cil_unit_relation_attr, new CAttrValueStringId(), 3506, 3506);
-            E(2753, StartCompute_attrIdx___analog_input_block_3_UNIT1___unit_ai_xd_cil_unit_relation_attr, new CAttrValueStringId(), 3507, 3507);
-            E(2754, StartCompute_attrIdx___analog_input_block_3_UNIT2___unit_ai_out_cil_unit_relation_attr, new CAttrValueStringId(), 3508, 3508);
-            E(2755, StartCompute_attrIdx___analog_input_block_4_UNIT1___unit_ai_xd_cil_unit_relation_attr, new CAttrValueStringId(), 3509, 3509);
-            E(2756, StartCompute_attrIdx___analog_input_block_4_UNIT2___unit_ai_out_cil_unit_relation_attr, new CAttrValueStringId(), 3510, 3510);
-            E(2757, StartCompute_attrIdx___analog_input_block_5_UNIT1___unit_ai_xd_cil_unit_relation_attr, new CAttrValueStringId(), 3511, 3511);
-            E(2758, StartCompute_attrIdx___analog_input_block_5_UNIT2___unit_ai_out_cil_unit_relation_attr, new CAttrValueStringId(), 3512, 3512);
-            E(2759, StartCompute_attrIdx___analog_input_block_6_UNIT1___unit_ai_xd_cil_unit_relation_attr, new CAttrValueStringId(), 3513, 3513);
-            E(2760, StartCompute_attrIdx___analog_input_block_6_UNIT2___unit_ai_out_cil_unit_relation_attr, new CAttrValueStringId(), 3514, 3514);
-            E(2761, StartCompute_attrIdx___analog_input_block_7_UNIT1___unit_ai_xd_cil_unit_relation_attr, new CAttrValueStringId(), 3515, 3515);
-            E(2762, StartCompute_attrIdx___analog_input_block_7_UNIT2___unit_ai_out_cil_unit_relation_attr, new CAttrValueStringId(), 3516, 3516);
-            E(2763, StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT1___unit_pid_pv_cil_unit_relation_attr, new CAttrValueStringId(), 3517, 3517);
-            E(2764, StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT2___unit_pid_out_eh_cil_unit_relation_attr, new CAttrValueStringId(), 3518, 3518);
-            E(2765, StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT3___unit_pid_trk_cil_unit_relation_attr, new CAttrValueStringId(), 3519, 3519);
-            E(2766, StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT4___unit_pid_ff_cil_unit_relation_attr, new CAttrValueStringId(), 3520, 3520);
-            E(2767, StartCompute_attrIdx___arithmetic_0_UNIT1___unit_ar_pv_cil_unit_relation_attr, new CAttrValueStringId(), 3521, 3521);
-            E(2768, StartCompute_attrIdx___arithmetic_0_UNIT2___unit_ar_out_cil_unit_relation_attr, new CAttrValueStringId(), 3522, 3522);
-            E(2769, StartCompute_attrIdx___input_selector_0_UNIT1___unit_is_out_cil_unit_relation_attr, new CAttrValueStringId(), 3523, 3523);
-            E(2770, StartCompute_attrIdx___signal_characterizer_0_UNIT1___unit_sc_x_cil_unit_relation_attr, new CAttrValueStringId(), 3524, 3524);
-            E(2771, StartCompute_attrIdx___signal_characterizer_0_UNIT2___unit_sc_y_cil_unit_relation_attr, new CAttrValueStringId(), 3525, 3525);
-            E(2772, StartCompute_attrIdx___integrator_0_UNIT1___unit_it_out_cil_unit_relation_attr, new CAttrValueStringId(), 3526, 3526);
+            E(2737, StartCompute_attrIdx_CorTB_0_UNIT1_PROCPARAFIXREFDENSITY_UNITREL_cil_unit_relation_attr, new CAttrValueStringId(), 3491, 3492);
+            E(2738, StartCompute_attrIdx_CorTB_0_UNIT2_PROCPARALOWFLOWCUTONVAL_UNITREL_cil_unit_relation_attr, new CAttrValueStringId(), 3493, 3494);
+            E(2739, StartCompute_attrIdx_CorTB_0_UNIT3_PROCPARAREFERENCETEMP_UNITREL_cil_unit_relation_attr, new CAttrValueStringId(), 3495, 3496);
+            E(2740, StartCompute_attrIdx_CorTB_0_UNIT4_PROCPARAEPDADJUST_UNITREL_cil_unit_relation_attr, new CAttrValueStringId(), 3497, 3499);
+            E(2741, StartCompute_attrIdx_CorTB_0_UNIT5_PROCPARADENSITYSETVAL_UNITREL_cil_unit_relation_attr, new CAttrValueStringId(), 3500, 3502);
+            E(2742, StartCompute_attrIdx_CorTB_0_UNIT6_SENSCORIOLISPARA_TEMPMEAS_UNITREL_cil_unit_relation_attr, new CAttrValueStringId(), 3503, 3508);
+            E(2743, StartCompute_attrIdx_CorTB_0_UNIT7_SUPERVISIONSIMVAL_UNITREL_cil_unit_relation_attr, new CAttrValueStringId(), 3509, 3510);
+            E(2744, StartCompute_attrIdx_TotTB_0_UNIT1_TOTUNIT1_Unit_cil_unit_relation_attr, new CAttrValueStringId(), 3511, 3512);
+            E(2745, StartCompute_attrIdx_TotTB_0_UNIT2_TOTUNIT2_Unit_cil_unit_relation_attr, new CAttrValueStringId(), 3513, 3514);
+            E(2746, StartCompute_attrIdx_TotTB_0_UNIT3_TOTUNIT3_Unit_cil_unit_relation_attr, new CAttrValueStringId(), 3515, 3516);
+            E(2747, StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr, new CAttrValueStringId(), 3517, 3521);
+            E(2748, StartCompute_attrIdx___analog_input_block_0_UNIT2___unit_ai_out_cil_unit_relation_attr, new CAttrValueStringId(), 3522, 3535);
+            E(2749, StartCompute_attrIdx___analog_input_block_1_UNIT1___unit_ai_xd_cil_unit_relation_attr, new CAttrValueStringId(), 3536, 3540);
+            E(2750, StartCompute_attrIdx___analog_input_block_1_UNIT2___unit_ai_out_cil_unit_relation_attr, new CAttrValueStringId(), 3541, 3554);
+            E(2751, StartCompute_attrIdx___analog_input_block_2_UNIT1___unit_ai_xd_cil_unit_relation_attr, new CAttrValueStringId(), 3555, 3559);
+            E(2752, StartCompute_attrIdx___analog_input_block_2_UNIT2___unit_ai_out_cil_unit_relation_attr, new CAttrValueStringId(), 3560, 3573);
+            E(2753, StartCompute_attrIdx___analog_input_block_3_UNIT1___unit_ai_xd_cil_unit_relation_attr, new CAttrValueStringId(), 3574, 3578);
+            E(2754, StartCompute_attrIdx___analog_input_block_3_UNIT2___unit_ai_out_cil_unit_relation_attr, new CAttrValueStringId(), 3579, 3592);
+            E(2755, StartCompute_attrIdx___analog_input_block_4_UNIT1___unit_ai_xd_cil_unit_relation_attr, new CAttrValueStringId(), 3593, 3597);
+            E(2756, StartCompute_attrIdx___analog_input_block_4_UNIT2___unit_ai_out_cil_unit_relation_attr, new CAttrValueStringId(), 3598, 3611);
+            E(2757, StartCompute_attrIdx___analog_input_block_5_UNIT1___unit_ai_xd_cil_unit_relation_attr, new CAttrValueStringId(), 3612, 3616);
+            E(2758, StartCompute_attrIdx___analog_input_block_5_UNIT2___unit_ai_out_cil_unit_relation_attr, new CAttrValueStringId(), 3617, 3630);
+            E(2759, StartCompute_attrIdx___analog_input_block_6_UNIT1___unit_ai_xd_cil_unit_relation_attr, new CAttrValueStringId(), 3631, 3635);
+            E(2760, StartCompute_attrIdx___analog_input_block_6_UNIT2___unit_ai_out_cil_unit_relation_attr, new CAttrValueStringId(), 3636, 3649);
+            E(2761, StartCompute_attrIdx___analog_input_block_7_UNIT1___unit_ai_xd_cil_unit_relation_attr, new CAttrValueStringId(), 3650, 3654);
+            E(2762, StartCompute_attrIdx___analog_input_block_7_UNIT2___unit_ai_out_cil_unit_relation_attr, new CAttrValueStringId(), 3655, 3668);
+            E(2763, StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT1___unit_pid_pv_cil_unit_relation_attr, new CAttrValueStringId(), 3669, 3692);
+            E(2764, StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT2___unit_pid_out_eh_cil_unit_relation_attr, new CAttrValueStringId(), 3693, 3700);
+            E(2765, StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT3___unit_pid_trk_cil_unit_relation_attr, new CAttrValueStringId(), 3701, 3704);
+            E(2766, StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT4___unit_pid_ff_cil_unit_relation_attr, new CAttrValueStringId(), 3705, 3708);
+            E(2767, StartCompute_attrIdx___arithmetic_0_UNIT1___unit_ar_pv_cil_unit_relation_attr, new CAttrValueStringId(), 3709, 3713);
+            E(2768, StartCompute_attrIdx___arithmetic_0_UNIT2___unit_ar_out_cil_unit_relation_attr, new CAttrValueStringId(), 3714, 3718);
+            E(2769, StartCompute_attrIdx___input_selector_0_UNIT1___unit_is_out_cil_unit_relation_attr, new CAttrValueStringId(), 3719, 3720);
+            E(2770, StartCompute_attrIdx___signal_characterizer_0_UNIT1___unit_sc_x_cil_unit_relation_attr, new CAttrValueStringId(), 3721, 3741);
+            E(2771, StartCompute_attrIdx___signal_characterizer_0_UNIT2___unit_sc_y_cil_unit_relation_attr, new CAttrValueStringId(), 3742, 3762);
+            E(2772, StartCompute_attrIdx___integrator_0_UNIT1___unit_it_out_cil_unit_relation_attr, new CAttrValueStringId(), 3763, 3770);
 
             RequiredForCompute = new P[]
             {
@@ -2552,42 +2553,42 @@ namespace DeviceDriver.AttributeComputation
                 (P)165,
                 (P)169,
                 (P)171,
-                (P)32,
-                (P)23,
-                (P)34,
-                (P)29,
-                (P)38,
-                (P)57,
-                (P)60,
-                (P)160,
-                (P)164,
-                (P)168,
-                (P)182,
-                (P)185,
-                (P)203,
-                (P)206,
-                (P)224,
-                (P)227,
-                (P)245,
-                (P)248,
-                (P)267,
-                (P)270,
-                (P)289,
-                (P)292,
-                (P)311,
-                (P)314,
-                (P)333,
-                (P)336,
-                (P)353,
-                (P)356,
-                (P)371,
-                (P)376,
-                (P)395,
-                (P)396,
-                (P)406,
-                (P)410,
-                (P)411,
-                (P)457,
+                (P)32, (P)31,
+                (P)23, (P)22,
+                (P)34, (P)33,
+                (P)29, (P)27, (P)28,
+                (P)38, (P)37, (P)40,
+                (P)57, (P)53, (P)54, (P)55, (P)56, (P)61,
+                (P)60, (P)59,
+                (P)160, (P)159,
+                (P)164, (P)163,
+                (P)168, (P)167,
+                (P)182, (P)179, (P)178, (P)180, (P)181,
+                (P)185, (P)177, (P)183, (P)184, (P)186, (P)176, (P)187, (P)188, (P)189, (P)190, (P)191, (P)192, (P)193, (P)194,
+                (P)203, (P)200, (P)199, (P)201, (P)202,
+                (P)206, (P)198, (P)204, (P)205, (P)207, (P)197, (P)208, (P)209, (P)210, (P)211, (P)212, (P)213, (P)214, (P)215,
+                (P)224, (P)221, (P)220, (P)222, (P)223,
+                (P)227, (P)219, (P)225, (P)226, (P)228, (P)218, (P)229, (P)230, (P)231, (P)232, (P)233, (P)234, (P)235, (P)236,
+                (P)245, (P)242, (P)241, (P)243, (P)244,
+                (P)248, (P)240, (P)246, (P)247, (P)249, (P)239, (P)250, (P)251, (P)252, (P)253, (P)254, (P)255, (P)256, (P)257,
+                (P)267, (P)264, (P)263, (P)265, (P)266,
+                (P)270, (P)262, (P)268, (P)269, (P)271, (P)261, (P)272, (P)273, (P)274, (P)275, (P)276, (P)277, (P)278, (P)279,
+                (P)289, (P)286, (P)285, (P)287, (P)288,
+                (P)292, (P)284, (P)290, (P)291, (P)293, (P)283, (P)294, (P)295, (P)296, (P)297, (P)298, (P)299, (P)300, (P)301,
+                (P)311, (P)308, (P)307, (P)309, (P)310,
+                (P)314, (P)306, (P)312, (P)313, (P)315, (P)305, (P)316, (P)317, (P)318, (P)319, (P)320, (P)321, (P)322, (P)323,
+                (P)333, (P)330, (P)329, (P)331, (P)332,
+                (P)336, (P)328, (P)334, (P)335, (P)337, (P)327, (P)338, (P)339, (P)340, (P)341, (P)342, (P)343, (P)344, (P)345,
+                (P)353, (P)349, (P)350, (P)351, (P)352, (P)357, (P)358, (P)359, (P)360, (P)364, (P)365, (P)367, (P)377, (P)378, (P)379, (P)380, (P)381, (P)382, (P)383, (P)384, (P)385, (P)386, (P)387, (P)388,
+                (P)356, (P)354, (P)355, (P)361, (P)362, (P)363, (P)366, (P)368,
+                (P)371, (P)369, (P)370, (P)372,
+                (P)376, (P)373, (P)374, (P)375,
+                (P)395, (P)392, (P)397, (P)398, (P)399,
+                (P)396, (P)393, (P)394, (P)400, (P)401,
+                (P)406, (P)405,
+                (P)410, (P)412, (P)413, (P)414, (P)415, (P)416, (P)417, (P)418, (P)419, (P)420, (P)421, (P)422, (P)423, (P)424, (P)425, (P)426, (P)427, (P)428, (P)429, (P)430, (P)431,
+                (P)411, (P)432, (P)433, (P)434, (P)435, (P)436, (P)437, (P)438, (P)439, (P)440, (P)441, (P)442, (P)443, (P)444, (P)445, (P)446, (P)447, (P)448, (P)449, (P)450, (P)451,
+                (P)457, (P)456, (P)455, (P)458, (P)459, (P)460, (P)461, (P)462,
             };
 
             // value attributes: each requires its own parameter and, computed, informs its observers
