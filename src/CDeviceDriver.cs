@@ -61,12 +61,12 @@ namespace DeviceDriver
             m_AttributeComputation = new AttributeComputation.CProducerConsumer();
             m_DeviceInteraction.AttributeComputationProdCons = m_AttributeComputation;
             m_DelayedAttributeComputation = new CDelayedAttributeComputation(m_AttributeComputation, sdkModule);
-            // The requests the delayed front queues are handed on while the frame is online.
+            // The requests the delayed front queues are handed on as they come: one for the online
+            // dataset has asked the frame for the online state before it was queued.
             m_UnqueueTimer = new Timer(_ =>
             {
-                if (sdkModule.IsOnline)
-                    lock (m_DelayedAttributeComputation)
-                        m_DelayedAttributeComputation.UnqueueAll();
+                lock (m_DelayedAttributeComputation)
+                    m_DelayedAttributeComputation.UnqueueAll();
             }, null, UnqueuePeriod, UnqueuePeriod);
             m_DelayedAttributeComputation.StartAttributeComputation(m_DeviceInteraction, debuggerLayer, sdkModule);
         }

@@ -19,12 +19,9 @@ namespace DeviceDriver
 
         public string DTMInstanceID { get; set; } = "DTM1";
 
-        public bool IsOnline { get; private set; }
-
         /// <summary>The frame grants the online state at once.</summary>
         public void RequestOnlineState(bool online)
         {
-            IsOnline = online;
         }
 
         public void Acknowledge(string text)

@@ -172,6 +172,13 @@ namespace DeviceDriver.Tests
         }
 
         [Fact]
+        public void AnOfflineRefreshAnswersBeforeAnythingWentOnline()
+        {
+            using (Host host = new Host())
+                Assert.Equal(eMethodExecStatus.METHOD_SUCCESSFULL, Host.Run(cb => host.Driven.RefreshDataset(Offline, cb)));
+        }
+
+        [Fact]
         public void AValueOfTheWrongClassIsReportedAndTheComputationGoesOn()
         {
             using (Host host = new Host())
