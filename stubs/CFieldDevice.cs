@@ -1,6 +1,7 @@
 // Stand-in for the field device (the flow transmitter on the fieldbus): an object dictionary in
 // memory that answers reads with what was last written. It is filled at construction from a data
-// file of initial values (FieldDevice.od: "index value-in-hex" per line).
+// file of initial values (FieldDevice.od: "index value-in-hex" per line); its "mode TARGET ACTUAL"
+// lines name the blocks' mode records, whose actual mode follows the target mode written.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -16,6 +17,7 @@ namespace FieldDevice
         public const int NotResponding = 13;
 
         private readonly Dictionary<uint, byte[]> m_OD = new Dictionary<uint, byte[]>();
+        private readonly Dictionary<uint, uint> m_ActualModeOf = new Dictionary<uint, uint>();
 
         /// <summary>Indices whose writes the device refuses.</summary>
         public readonly HashSet<uint> ReadOnlyIndices = new HashSet<uint>();
@@ -34,6 +36,8 @@ namespace FieldDevice
                 string[] parts = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
                 if (parts.Length == 2 && !line.StartsWith("#"))
                     m_OD[uint.Parse(parts[0])] = ParseHex(parts[1]);
+                else if (parts.Length == 3 && parts[0] == "mode")
+                    m_ActualModeOf[uint.Parse(parts[1])] = uint.Parse(parts[2]);
             }
         }
 
@@ -68,6 +72,8 @@ namespace FieldDevice
             if (ReadOnlyIndices.Contains(request.Index))
                 return AccessDenied;
             this[request.Index] = (byte[])request.RequestData;
+            if (m_ActualModeOf.TryGetValue(request.Index, out uint actual))
+                this[actual] = (byte[])request.RequestData;
             return 0;
         }
 

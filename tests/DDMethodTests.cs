@@ -87,5 +87,25 @@ namespace DeviceDriver.Tests
                 Assert.Equal(new byte[] { 4 }, host.OnDevice(tDat));
             }
         }
+   
+        [Fact]
+        public void ABlockSetOutOfServiceFollowsItsTargetModeUnlessTheDeviceRefusesIt()
+        {
+            A method = A.attrIdx___DDC_addons_0_METHOD1___DDC__method_download_set_device_out_of_service_cil_method_definition_attr;
+            uint target = DeviceInteraction.CParameterTable.GetODIndex(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK1_TARGET);
+            uint actual = DeviceInteraction.CParameterTable.GetODIndex(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL);
+            using (Host host = new Host())
+            {
+                Assert.Equal(eMethodExecStatus.METHOD_SUCCESSFULL, Execute(host, method, Online, false));
+                Assert.Equal(new byte[] { 128 }, host.Device[target]);
+                Assert.Equal(new byte[] { 128 }, host.Device[actual]);
+            }
+            using (Host host = new Host())
+            {
+                host.Device.ReadOnlyIndices.Add(target);
+                Assert.Equal(eMethodExecStatus.METHOD_FAILED, Execute(host, method, Online, false));
+                Assert.Equal(new byte[] { 8 }, host.Device[actual]);
+            }
+        }
     }
 }
