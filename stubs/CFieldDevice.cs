@@ -77,11 +77,6 @@ namespace FieldDevice
             return 0;
         }
 
-        public int WriteSubIndex(ISDKFFFmsWriteSubIndexRequest request)
-        {
-            return WriteIndex(request);
-        }
-
         /// <summary>Answers the object descriptions from the request's start index on: index and length of each object.</summary>
         public int GetOd(ISDKFFFmsGetOdRequest request)
         {

@@ -38,7 +38,6 @@ namespace SDKFFPROTOCOLLib
     {
         int Read(uint vfdHandle, uint index, uint subIndex, int length, out byte[] data);
         int WriteIndex(ISDKFFFmsWriteIndexRequest request);
-        int WriteSubIndex(ISDKFFFmsWriteSubIndexRequest request);
         int GetOd(ISDKFFFmsGetOdRequest request);
     }
 }
