@@ -87,7 +87,7 @@ namespace DeviceDriver.Tests
                 Assert.Equal(new byte[] { 4 }, host.OnDevice(tDat));
             }
         }
-   
+
         [Fact]
         public void ABlockSetOutOfServiceFollowsItsTargetModeUnlessTheDeviceRefusesIt()
         {
