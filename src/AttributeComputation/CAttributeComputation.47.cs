@@ -163,7 +163,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 		else
 		{
 			((CAttrValueBoolean)me.AttributeGetValue(
-			attr, idx)).value =true;
+			attr, idx)).value =false;
 		}
 		// Clear the compute flag before notifying, so observers see a settled value.
 		me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRFLAGS_COMPUTE);
