@@ -141,6 +141,11 @@ namespace DeviceDriver.AttributeComputation
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y19_Element19 ,idx, tempNewValue, null);
 
                         // ParamValue
+                        tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y20_Element20__ParamValueAttr,idx))).GetValueAnyType());
+                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y20_Element20 ,idx, tempNewValue, null);
+
+                        // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y21_Element21__ParamValueAttr,idx))).GetValueAnyType());
                         tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y21_Element21 ,idx, tempNewValue, null);
@@ -172,6 +177,7 @@ namespace DeviceDriver.AttributeComputation
                         me.m_DeviceInteraction.Destroy ( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y17_Element17, idx);
                         me.m_DeviceInteraction.Destroy ( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y18_Element18, idx);
                         me.m_DeviceInteraction.Destroy ( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y19_Element19, idx);
+                        me.m_DeviceInteraction.Destroy ( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y20_Element20, idx);
                         me.m_DeviceInteraction.Destroy ( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y21_Element21, idx);
            }
                 }

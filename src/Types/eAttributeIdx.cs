@@ -2151,6 +2151,7 @@ namespace DeviceDriver.Types
         attrIdx___signal_characterizer_0_PARAM16_CURVE_Y17_Element17__ParamValueAttr = 5664,
         attrIdx___signal_characterizer_0_PARAM16_CURVE_Y18_Element18__ParamValueAttr = 5665,
         attrIdx___signal_characterizer_0_PARAM16_CURVE_Y19_Element19__ParamValueAttr = 5666,
+        attrIdx___signal_characterizer_0_PARAM16_CURVE_Y20_Element20__ParamValueAttr = 5688,
         attrIdx___signal_characterizer_0_PARAM16_CURVE_Y21_Element21__ParamValueAttr = 5667,
         attrIdx___integrator_0_PARAM5_MODE_BLK1_TARGET__ParamValueAttr = 5668,
         attrIdx___integrator_0_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr = 5669,

@@ -456,6 +456,7 @@ namespace DeviceDriver.Types
         idxParam___signal_characterizer_0_PARAM16_CURVE_Y17_Element17 = 448,
         idxParam___signal_characterizer_0_PARAM16_CURVE_Y18_Element18 = 449,
         idxParam___signal_characterizer_0_PARAM16_CURVE_Y19_Element19 = 450,
+        idxParam___signal_characterizer_0_PARAM16_CURVE_Y20_Element20 = 472,
         idxParam___signal_characterizer_0_PARAM16_CURVE_Y21_Element21 = 451,
         idxParam___integrator_0_PARAM5_MODE_BLK1_TARGET = 452,
         idxParam___integrator_0_PARAM5_MODE_BLK2_ACTUAL = 453,
