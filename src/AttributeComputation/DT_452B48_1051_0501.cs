@@ -156,6 +156,7 @@ namespace DeviceDriver.AttributeComputation {
                                 // The lock is held across every compute call, so Add from other
                                 // threads blocks until the whole drain of both datasets ends.
                                 m_ComputationQueue.QueueLock();
+                                try {
                                 for (dataset = global::Types.eOnOfflineIdx.eOffline; dataset < global::Types.eOnOfflineIdx.eNumOnOffIdx; dataset++) {
                                     attr = m_ComputationQueue.DestructiveGetFirst(dataset);
                                     // The walk ends at the first negative index, so the
@@ -168,7 +169,9 @@ namespace DeviceDriver.AttributeComputation {
                                         attr = m_ComputationQueue.DestructiveGetNext(attr, dataset);
                                     }
                                 }
-                                m_ComputationQueue.QueueUnlock();
+                                } finally {
+                                    m_ComputationQueue.QueueUnlock();
+                                }
                             }
                             // These checks fall through on purpose. A signal at index n runs every
                             // consumer from n upward, and the default event runs all of them. The
