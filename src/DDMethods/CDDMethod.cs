@@ -251,8 +251,8 @@ namespace DeviceDriver.DDMethods
             // the cleared 1281.
             if (choice == 1) {
               put_unsigned_value(context, __ddc__item_id(1315), 0, action);
-              // Online, send_value waits until the device reports Written or CommError, and
-              // removes 1315 from the backup.
+              // Online, send_value waits until the device reports Written or CommError, or until
+              // ten seconds pass, and removes 1315 from the backup.
               send_value(context, __ddc__item_id(1315), 0);
             }
           }
@@ -2522,7 +2522,8 @@ namespace DeviceDriver.DDMethods
       
       // Wait until the value is written or a communication error occurred
       if (context.m_OnOffl == eOnOfflineIdx.onlIdx) {
-        // Online only: polls every 100 ms until the parameter is flagged Written or CommError.
+        // Online only: polls every 100 ms until the parameter is flagged Written or CommError,
+        // or until ten seconds pass without either flag.
         // Offline, the method returns right after SetValue.
         int timeout = 0;
         for (;;) {
@@ -2538,6 +2539,10 @@ namespace DeviceDriver.DDMethods
           
           System.Threading.Thread.Sleep(100);
           timeout += 100;
+          if (timeout >= 10000) {
+            ret = eBIRC.BLTIN_FAIL_COMM_ERROR;
+            break;
+          }
         }
         // The sent value is now on the device, so a discard or an abort no longer rolls it back.
         // Offline, the backup entry stays.
