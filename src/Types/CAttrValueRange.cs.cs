@@ -21,13 +21,13 @@ namespace DeviceDriver.Types
         /// </summary>
         internal eRangeNames FirstItem = (eRangeNames) 0;
         /// <summary>
-        /// Number of items in the range, which is also the gap between a minimum entry and its
+        /// Number of items in the range. Each item has a minimum entry directly followed by its
         /// maximum. It is set from maxRange + 1 in the constructor.
         /// </summary>
         internal UInt16 ItemCount = (UInt16) 0;
 
         /// <summary>
-        /// Entries are found only by their position, through FirstItem and ItemCount. Inserting,
+        /// Entries are found only by their position, through FirstItem and the item number. Inserting,
         /// removing or reordering a single entry shifts every later range and silently changes
         /// which attribute each lookup returns. Duplicate entries are expected, because several
         /// items or ranges can share the same limit attribute. This is an instance field
@@ -775,14 +775,14 @@ namespace DeviceDriver.Types
 		public int GetMinimumAttributeId(UInt16 ItemNo)
         {
             // This assertion compares ItemNo against the count, and ItemNo is unsigned. A value
-            // that passes must still keep FirstItem + ItemNo inside allRanges, or the array access
-            // throws.
+            // that passes must still keep FirstItem + 2 * ItemNo inside allRanges, or the array
+            // access throws.
             CDeviceDriver.Assert(ItemNo <= ItemCount, "ItemNo out of Range", null);
             // FirstItem is an eRangeNames value used directly as a position in allRanges. Its
             // numeric value must equal the offset of that range's first minimum entry. Item 0 maps
-            // to entry FirstItem, item 1 to FirstItem + 1, and so on. The enum entry is cast back
+            // to entry FirstItem, item 1 to FirstItem + 2, and so on. The enum entry is cast back
             // to int, so callers receive a raw attribute index rather than the enum type.
-            return (int)allRanges[(int)FirstItem + ItemNo];
+            return (int)allRanges[(int)FirstItem + 2 * ItemNo];
         }
         
         
@@ -795,17 +795,16 @@ namespace DeviceDriver.Types
 		public int GetMaximumAttributeId(UInt16 ItemNo)
         {
             // The same bound as for the minimum applies here. The actual array position is larger
-            // by ItemCount, so the end of the table is reached ItemCount entries sooner than for
-            // the minimum.
+            // by one, so the end of the table is reached one entry sooner than for the minimum.
             CDeviceDriver.Assert(ItemNo <= ItemCount, "ItemNo out of Range", null);
-            // The maxima sit directly after the minima of the same range, so the offset is
-            // FirstItem plus ItemCount plus ItemNo. For example, with FirstItem at 10 and
-            // ItemCount of 4, the maximum of item 2 is read from entry 16, and the minimum of the
-            // same item from entry 12. A range therefore spans 2 * ItemCount consecutive entries
-            // of allRanges, all minima first and then all maxima. If the block is shorter than
-            // that, the maxima lookups run into the next range. Near the end of the table they run
-            // past it and throw IndexOutOfRangeException.
-            return (int)allRanges[(int)FirstItem + ItemCount + ItemNo];
+            // Each maximum sits directly after the minimum of the same item, so the offset is
+            // FirstItem plus 2 * ItemNo plus 1. For example, with FirstItem at 10, the maximum of
+            // item 2 is read from entry 15, and the minimum of the same item from entry 14. A range
+            // therefore spans 2 * ItemCount consecutive entries of allRanges, as minimum and
+            // maximum pairs. If the block is shorter than that, the lookups run into the next
+            // range. Near the end of the table they run past it and throw
+            // IndexOutOfRangeException.
+            return (int)allRanges[(int)FirstItem + 2 * ItemNo + 1];
         }
         
 
