@@ -51,12 +51,17 @@ namespace DeviceDriver.Types
         }
 		#region =======IAttrVariableType Member Functions=======================
 		/// <summary>
-		/// The fixed one-byte size is a separate property and does not override the virtual
-		/// GetByteSize, which still reports through Fail.
+		/// The fixed one-byte size is a separate property, and the override of the virtual
+		/// GetByteSize returns it.
 		/// </summary>
 		public int ByteSize
 		{
 			get{return 1;}
+		}
+
+		public override int GetByteSize()
+		{
+			return(this.ByteSize);
 		}
 		#endregion =======IAttrVariableType Member Functions=======================
 
