@@ -18,8 +18,8 @@ namespace DeviceDriver.Types
 		#region RefClone
 		protected override void RefClone()	// the usual
 		{
-			// The array is replaced on this object, so after Clone the original holds the new
-			// array and the returned copy keeps the old one. A null array throws here.
+			// Clone runs this on the copy, so the copy gets its own array and the original keeps
+			// its array. A null array throws here.
 			this.myFlags=(tListItemFlags[])this.myFlags.Clone();
 			base.RefClone();
 		}

@@ -30,10 +30,9 @@ namespace DeviceDriver.Types
             // with this object at this point.
             object myClone_l = this.MemberwiseClone(); // via shallow copy of this to clone
 
-            // RefClone runs on this object, not on the copy, so overrides that replace fields
-            // change the original while the returned copy keeps the references taken in the step
-            // above.
-            RefClone(); // now get deep copy
+            // RefClone runs on the copy, so overrides that replace fields give the returned copy
+            // its own references while the original keeps those it had.
+            ((CAttributeValueBase)myClone_l).RefClone(); // now get deep copy
 
             return (myClone_l);
         }
