@@ -180,6 +180,12 @@ private static void StartCompute_attrIdx___signal_characterizer_0_UNIT1___unit_s
                     valueold19 = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM15_CURVE_X19_Element19__ParamValueAttr, idx)).GetValueAnyType());
                     newvalue19 = CUnitConversion.UnitConversion(uintNew_unit_sc_x, valueold19, uintOld_unit_sc_x);
                     me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM15_CURVE_X19_Element19, idx, newvalue19);
+                    double newvalue20;
+                    double valueold20;
+
+                    valueold20 = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM15_CURVE_X20_Element20__ParamValueAttr, idx)).GetValueAnyType());
+                    newvalue20 = CUnitConversion.UnitConversion(uintNew_unit_sc_x, valueold20, uintOld_unit_sc_x);
+                    me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM15_CURVE_X20_Element20, idx, newvalue20);
                     double newvalue21;
                     double valueold21;
 
@@ -215,6 +221,7 @@ private static void StartCompute_attrIdx___signal_characterizer_0_UNIT1___unit_s
 					me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM15_CURVE_X17_Element17,idx);
 					me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM15_CURVE_X18_Element18,idx);
 					me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM15_CURVE_X19_Element19,idx);
+					me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM15_CURVE_X20_Element20,idx);
 					me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM15_CURVE_X21_Element21,idx);
 				}
 			}

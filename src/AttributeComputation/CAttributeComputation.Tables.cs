@@ -1639,9 +1639,9 @@ namespace DeviceDriver.AttributeComputation
             E(2767, StartCompute_attrIdx___arithmetic_0_UNIT1___unit_ar_pv_cil_unit_relation_attr, new CAttrValueStringId(), 3709, 3713);
             E(2768, StartCompute_attrIdx___arithmetic_0_UNIT2___unit_ar_out_cil_unit_relation_attr, new CAttrValueStringId(), 3714, 3718);
             E(2769, StartCompute_attrIdx___input_selector_0_UNIT1___unit_is_out_cil_unit_relation_attr, new CAttrValueStringId(), 3719, 3720);
-            E(2770, StartCompute_attrIdx___signal_characterizer_0_UNIT1___unit_sc_x_cil_unit_relation_attr, new CAttrValueStringId(), 3721, 3741);
-            E(2771, StartCompute_attrIdx___signal_characterizer_0_UNIT2___unit_sc_y_cil_unit_relation_attr, new CAttrValueStringId(), 3742, 3763);
-            E(2772, StartCompute_attrIdx___integrator_0_UNIT1___unit_it_out_cil_unit_relation_attr, new CAttrValueStringId(), 3764, 3771);
+            E(2770, StartCompute_attrIdx___signal_characterizer_0_UNIT1___unit_sc_x_cil_unit_relation_attr, new CAttrValueStringId(), 3721, 3742);
+            E(2771, StartCompute_attrIdx___signal_characterizer_0_UNIT2___unit_sc_y_cil_unit_relation_attr, new CAttrValueStringId(), 3743, 3764);
+            E(2772, StartCompute_attrIdx___integrator_0_UNIT1___unit_it_out_cil_unit_relation_attr, new CAttrValueStringId(), 3765, 3772);
 
             RequiredForCompute = new P[]
             {
@@ -2586,7 +2586,7 @@ namespace DeviceDriver.AttributeComputation
                 (P)395, (P)392, (P)397, (P)398, (P)399,
                 (P)396, (P)393, (P)394, (P)400, (P)401,
                 (P)406, (P)405,
-                (P)410, (P)412, (P)413, (P)414, (P)415, (P)416, (P)417, (P)418, (P)419, (P)420, (P)421, (P)422, (P)423, (P)424, (P)425, (P)426, (P)427, (P)428, (P)429, (P)430, (P)431,
+                (P)410, (P)412, (P)413, (P)414, (P)415, (P)416, (P)417, (P)418, (P)419, (P)420, (P)421, (P)422, (P)423, (P)424, (P)425, (P)426, (P)427, (P)428, (P)429, (P)430, (P)473, (P)431,
                 (P)411, (P)432, (P)433, (P)434, (P)435, (P)436, (P)437, (P)438, (P)439, (P)440, (P)441, (P)442, (P)443, (P)444, (P)445, (P)446, (P)447, (P)448, (P)449, (P)450, (P)472, (P)451,
                 (P)457, (P)456, (P)455, (P)458, (P)459, (P)460, (P)461, (P)462,
             };

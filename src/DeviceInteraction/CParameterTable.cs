@@ -24,7 +24,7 @@ namespace DeviceDriver.DeviceInteraction
             "rrbbbeeeeererrrerrerrerrrrrrrrbbbreeerererererereeebbbeebbbreeereeereeeeebbbrrrrrrErrErrrrrrrrrbbrrr" +
             "rrrErrErrrrrrrrrbbrrrrrrErrErrrrrrrrrbbrrrrrrErrErrrrrrrrrbbbrrrrrrErrErrrrrrrrrbbbrrrrrrErrErrrrrrr" +
             "rrbbbrrrrrrErrErrrrrrrrrbbbrrrrrrErrErrrrrrrrrbbbrrrrErrErrrrrrrrrrrrrrErrrrErrrrrrrrrrrrbbbrrrEErrr" +
-            "rrbbbrEbbbEErrrrrrrrrrrrrrrrrrrrrrrrrrrrrrrrrrrrrrrrbbbrrErrrrreeewsessur";
+            "rrbbbrEbbbEErrrrrrrrrrrrrrrrrrrrrrrrrrrrrrrrrrrrrrrrbbbrrErrrrreeewsessurr";
 
         private const string InitialValues =
             "1=8 2=8 3=136 6=8 7=1 8=1 9=8 10=8 11=136 12=1 13=6 14=10 15=6 16=0.9982 17=3 19=1 20=3 22=10 23=6 24=50 " +

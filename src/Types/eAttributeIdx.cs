@@ -2131,6 +2131,7 @@ namespace DeviceDriver.Types
         attrIdx___signal_characterizer_0_PARAM15_CURVE_X17_Element17__ParamValueAttr = 5644,
         attrIdx___signal_characterizer_0_PARAM15_CURVE_X18_Element18__ParamValueAttr = 5645,
         attrIdx___signal_characterizer_0_PARAM15_CURVE_X19_Element19__ParamValueAttr = 5646,
+        attrIdx___signal_characterizer_0_PARAM15_CURVE_X20_Element20__ParamValueAttr = 5689,
         attrIdx___signal_characterizer_0_PARAM15_CURVE_X21_Element21__ParamValueAttr = 5647,
         attrIdx___signal_characterizer_0_PARAM16_CURVE_Y1_Element1__ParamValueAttr = 5648,
         attrIdx___signal_characterizer_0_PARAM16_CURVE_Y2_Element2__ParamValueAttr = 5649,

@@ -436,6 +436,7 @@ namespace DeviceDriver.Types
         idxParam___signal_characterizer_0_PARAM15_CURVE_X17_Element17 = 428,
         idxParam___signal_characterizer_0_PARAM15_CURVE_X18_Element18 = 429,
         idxParam___signal_characterizer_0_PARAM15_CURVE_X19_Element19 = 430,
+        idxParam___signal_characterizer_0_PARAM15_CURVE_X20_Element20 = 473,
         idxParam___signal_characterizer_0_PARAM15_CURVE_X21_Element21 = 431,
         idxParam___signal_characterizer_0_PARAM16_CURVE_Y1_Element1 = 432,
         idxParam___signal_characterizer_0_PARAM16_CURVE_Y2_Element2 = 433,
