@@ -56,12 +56,19 @@ namespace DeviceDriver.Tests
                 host.Expect(attrs[6], Offline, null);
                 host.Expect(attrs[7], Offline, "0000");
 
-                // online the device's locked write lock and out-of-service block make it read-only
+                A simulationValidity = A.attrIdx___resource_block_2_0_LOCAL1_SIMULATION_cil_validity_attr;
+                host.Observe(simulationValidity, Online);
+                host.Expect(simulationValidity, Online, "True");
+
+                // online the device's locked write lock and out-of-service block make it read-only,
+                // and a block error makes the simulation invalid
                 host.Device[DeviceInteraction.CParameterTable.GetODIndex(eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK2_ACTUAL)] = new byte[] { 0x80 };
                 host.Device[DeviceInteraction.CParameterTable.GetODIndex(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING)] = new byte[] { 1 };
+                host.Device[DeviceInteraction.CParameterTable.GetODIndex(eParamIdx.idxParam___resource_block_2_0_PARAM6_BLOCK_ERR)] = new byte[] { 0, 1 };
                 host.Observe(attrs[1], Online);
                 Assert.Equal(eMethodExecStatus.METHOD_SUCCESSFULL, Host.Run(cb => host.Driven.RefreshDataset(Online, cb)));
                 host.Expect(attrs[1], Online, "read-only");
+                Assert.Equal("False", host.Last(simulationValidity, Online));
             }
         }
 
@@ -90,13 +97,24 @@ namespace DeviceDriver.Tests
             using (Host host = new Host())
             {
                 A relation = A.attrIdx_CorTB_0_UNIT1_PROCPARAFIXREFDENSITY_UNITREL_cil_unit_relation_attr;
+                A curveRelation = A.attrIdx___signal_characterizer_0_UNIT2___unit_sc_y_cil_unit_relation_attr;
+                const eParamIdx curveUnit = eParamIdx.idxParam___signal_characterizer_0_PARAM10_Y_RANGE3_UNITS_INDEX;
+                const eParamIdx curvePoint = eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y20_Element20;
+                host.Device[DeviceInteraction.CParameterTable.GetODIndex(curveUnit)] = new byte[] { 0x05, 0x2A };
+                host.Device[DeviceInteraction.CParameterTable.GetODIndex(curvePoint)] = new byte[] { 0x3F, 0x80, 0, 0 };
                 host.Observe(relation, Online);
+                host.Observe(curveRelation, Online);
                 host.Expect(relation, Online, "137");
+                host.Expect(curveRelation, Online, "10");
                 // the device's reference density unit changes from kg/l to kg/m³: 1 kg/l is written back as 1000 kg/m³
                 host.Device[DeviceInteraction.CParameterTable.GetODIndex(eParamIdx.idxParam_CorTB_0_PARAM42_REF_PARAM_FIXED_REF_DENSITY_UNIT)] = new byte[] { 4 };
+                // and the curve's unit from kg/s to kg/h: every point, the 20th too, is written back in kg/h
+                host.Device[DeviceInteraction.CParameterTable.GetODIndex(curveUnit)] = new byte[] { 0x05, 0x2C };
                 Assert.Equal(eMethodExecStatus.METHOD_SUCCESSFULL, Host.Run(cb => host.Driven.RefreshDataset(Online, cb)));
                 host.Expect(relation, Online, "138");
+                host.Expect(curveRelation, Online, "12");
                 Assert.Equal(new byte[] { 0x44, 0x7A, 0, 0 }, host.OnDevice(eParamIdx.idxParam_CorTB_0_PARAM41_PROCPARAFIXREFDENSITY));
+                Assert.Equal(new byte[] { 0x45, 0x61, 0, 0 }, host.OnDevice(curvePoint));
             }
         }
 
