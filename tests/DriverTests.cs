@@ -6,7 +6,7 @@ using A = DeviceDriver.Types.eAttributeIdx;
 
 namespace DeviceDriver.Tests
 {
-    /// <summary>Jobs J1-J4 through CDeviceDriver as the host uses it, and the error paths of the runtime.</summary>
+    /// <summary>Start, observing, parameter changes and datasets through CDeviceDriver as the host uses it, and the error paths of the runtime.</summary>
     public class DriverTests
     {
         private const eOnOfflineIdx Offline = eOnOfflineIdx.Offline;
