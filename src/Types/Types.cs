@@ -7,9 +7,10 @@ namespace Types
         Online = 1,
         // number of datasets: DT's per-dataset arrays and loops
         eNumOnOffIdx = 2,
-        // .51 passes (int)SIZE as the TLO kind where the other pieces pass 8 (enum/unit list)
+        // UnitRelations.CorTB-TotTB passes (int)SIZE as the TLO kind where the other pieces pass 8 (enum/unit list)
         SIZE = 8,
-        // offline spellings (.69 copy source, DT loop start, .59 case, .50's refresh gates, CDDMethod button read)
+        // offline spellings (RequestHandlers' copy source, DT loop start, UnitRelations.PID-InputSelector's case,
+        // RefreshRelationsAndUnitRelations' refresh gates, CDDMethod button read)
         OFFLINE = Offline, eOffline = Offline, offIdx = Offline, OFF_LINE = Offline,
         // online spellings: copy target, refresh gates, unit-relation convert branches, CDDMethod write wait
         ONLINE = Online, eOnline = Online, online = Online, ON_LINE = Online, onIdx = Online,
@@ -25,18 +26,19 @@ namespace Types
         // "needs computing": set when queued or marked dirty, cleared by every handler after computing
         COMPUTATION_FLAG = 0x4,
         INIT_COMP_FLAG = 0x8,
-        // .70 marks an attribute without a compute routine Fixed: its value is constant
+        // Requests marks an attribute without a compute routine Fixed: its value is constant
         Fixed = FLAG_IS_CONST_VALUE,
         Recover = 0x20,
         PermanentlyNotRecoverable = 0x40,
         ValueRel = 0x80,
         AttrRel = 0x100,
-        // runtime spellings (.70/.71)
+        // runtime spellings (RequestHandlers, Requests, Statistics)
         Observed = OBSERVER_FLAG,
         LOOP_COMP_FLAG = COMPUTATION_FLAG, Dirty = COMPUTATION_FLAG, ComputeRequired = COMPUTATION_FLAG,
         // CDDMethod: Updated/Invalid are the dirty bit TriggerObserve and the callbacks report; Valid = a constant value
         Updated = COMPUTATION_FLAG, Invalid = COMPUTATION_FLAG, Valid = FLAG_IS_CONST_VALUE,
-        // handler pieces 2..36 and the generated files: the flag cleared after computing
+        // the UnitTexts pieces, the Handling pieces up to Handling.AnalogInput6.PARAM13-PARAM30 and some Validity,
+        // RefreshRelations and EnumeratedItems pieces: the flag cleared after computing
         taInvalid = COMPUTATION_FLAG, attrFlags_othser = COMPUTATION_FLAG, eAttributeFlagNotUpdated = COMPUTATION_FLAG,
         attrupdated = COMPUTATION_FLAG, attrFlagOutOfRange = COMPUTATION_FLAG, COMPUTING = COMPUTATION_FLAG,
         HandlingDirty = COMPUTATION_FLAG, AF_CIL_HANDLING = COMPUTATION_FLAG, FlgAttributeEnabled = COMPUTATION_FLAG,
@@ -51,7 +53,8 @@ namespace Types
         DIRTY = COMPUTATION_FLAG, AttributeFlag_ForceRecompute = COMPUTATION_FLAG, attrNotYetComputedAfterOnlineChange = COMPUTATION_FLAG,
         HasInvalidParams = COMPUTATION_FLAG, NeedsReleaseByCode = COMPUTATION_FLAG, NeedsComputing = COMPUTATION_FLAG,
         NEED_RECALC = COMPUTATION_FLAG, attrUpdating = COMPUTATION_FLAG, attr_flag_cil_cached = COMPUTATION_FLAG, ValueChanged = COMPUTATION_FLAG,
-        // handler pieces 37..68: the flag cleared after computing
+        // the Handling pieces from Handling.AnalogInput6-AnalogInput7 on and the menu-item and relation pieces: the flag
+        // cleared after computing
         AF_LockedForRead = COMPUTATION_FLAG, ATTRIBUTE_FLAG_HANDLING_COMPUTATION = COMPUTATION_FLAG, INVALID_ATTR = COMPUTATION_FLAG,
         ATTR_NYC = COMPUTATION_FLAG, AF_STATUS_UNSUCCESSFULLY_READ = COMPUTATION_FLAG, STATE_DONT_COMPUTE = COMPUTATION_FLAG,
         RECOMPUTE = COMPUTATION_FLAG, ATTRFLAGS_COMPUTE = COMPUTATION_FLAG, attr_is_visible_changed = COMPUTATION_FLAG,
@@ -97,13 +100,13 @@ namespace Types
         FLAG_HIDDEN = 4,
         FLAG_EDITABLE = 8,
         FLAG_IS_VARIABLE = 16,
-        // the flag the _enumerated / menu-item handlers reset on the whole list and set per item ((tListItemFlags)1 in .48)
+        // the flag the _enumerated / menu-item handlers reset on the whole list and set per item ((tListItemFlags)1 in ValidityAndMenuItems.DTMObjects)
         FLAG_UNSUPPORTED = 1,
-        // each piece's own name for it (.49, .62-.68, _classes)
+        // each piece's own name for it (the MenuItems and EnumeratedItems pieces)
         new_flags = FLAG_UNSUPPORTED, Invalid = FLAG_UNSUPPORTED, LIF_Selectable = FLAG_UNSUPPORTED, itmLfActive = FLAG_UNSUPPORTED,
         LIST_ITEM_IS_NOT_DELETEABLE = FLAG_UNSUPPORTED, flgIsData = FLAG_UNSUPPORTED, _Comm_Write_not_allowed = FLAG_UNSUPPORTED,
         ENABLED = FLAG_UNSUPPORTED, not_visible = FLAG_UNSUPPORTED,
-        // set by .70 on every item of fixed lists at start
+        // set by Requests on every item of fixed lists at start
         Dirty = 0x100,
     }
 
@@ -129,29 +132,33 @@ namespace Types
     {
         ReadOnly = 3,
         ReadWrite = 1,
-        // read-only: written in the branch taken when the lock condition holds (pieces 6..36)
+        // read-only: written in the branch taken when the lock condition holds (the Handling pieces up to
+        // Handling.AnalogInput6.PARAM13-PARAM30)
         cReadOnly = ReadOnly, Disabled = ReadOnly, readonly_handling = ReadOnly, handlingReadOnly = ReadOnly, e_ReadOnly = ReadOnly,
         READ_ACCESS = ReadOnly, hand1Locked = ReadOnly, Off = ReadOnly, hDisabled = ReadOnly, disable = ReadOnly, hndDisabled = ReadOnly,
         Observe = ReadOnly, HandlingRequest_ReadOnly = ReadOnly, displayed_handling_reg_DT_KS_ONLINE = ReadOnly, HANDLING_READ = ReadOnly,
         read = ReadOnly, DCT_HAND_DISABLED = ReadOnly, OFF = ReadOnly, ENUM_handlingReadOnly = ReadOnly, h_readonly = ReadOnly,
         enumUnReachable = ReadOnly, NOT_AUTHORIZED = ReadOnly, handling_transparent = ReadOnly, disabled = ReadOnly,
-        // read-only: lock branch of the generated files, AT.cil.006, CompDefs, handling_attrs
+        // read-only: lock branch of Handling.CorCalcDensTb-CorAdvDiagTb, Handling.CorAdvDiagTb-DisplayTB,
+        // Handling.DisplayTB-CorVisionTB, Handling.AnalogInput4.PARAM12-PARAM28 and Handling.AnalogInput6.PARAM9-PARAM12
         eHandling_ReadOnly = ReadOnly, handlingEnabled_andDefaultableByHost_andRequestableByHost = ReadOnly, UndefinedByDataset = ReadOnly,
         readOnly = ReadOnly, UnacknowledgedAndNoWrite = ReadOnly,
-        // read-only: lock branch of pieces 37..47 (.43 writes Write | Read)
+        // read-only: lock branch of the Handling pieces from Handling.AnalogInput6-AnalogInput7 on
+        // (Handling.Arithmetic-InputSelector writes Write | Read)
         HANDLING_READ_ONLY = ReadOnly, eReadOnly = ReadOnly, ATTR_HANDLING_GRAY = ReadOnly, cil_handling_RO = ReadOnly, Write = ReadOnly,
         isNotHandling = ReadOnly, permanently = ReadOnly, eHandling_READ = ReadOnly,
-        // editable: written in the other branch (pieces 6..36)
+        // editable: written in the other branch (the Handling pieces up to Handling.AnalogInput6.PARAM13-PARAM30)
         cReadWrite = ReadWrite, Enabled = ReadWrite, normal = ReadWrite, Edit = ReadWrite, handlingReadWrite = ReadWrite, e_Editable = ReadWrite,
         NORMAL = ReadWrite, ReadAndWrite = ReadWrite, hand1Bypassed = ReadWrite, Auto = ReadWrite, hEnabledReadOnly = ReadWrite,
         editable = ReadWrite, hndEnabled = ReadWrite, Normal = ReadWrite, HandlingRequest_EditEnable = ReadWrite,
         writable_handling_BS_OOS_DT_KS_TEST_ONLINE = ReadWrite, HANDLING_READ_WRITE = ReadWrite, write = ReadWrite,
         DCT_HAND_NORMAL = ReadWrite, RW = ReadWrite, ENUM_handlingReadWrite = ReadWrite, h_readwrite = ReadWrite,
         enumReachable = ReadWrite, NONE = ReadWrite, handling_normal = ReadWrite, readonly_ = ReadWrite,
-        // editable: other branch of the generated files, CompDefs, handling_attrs
+        // editable: other branch of Handling.CorCalcDensTb-CorAdvDiagTb, Handling.CorAdvDiagTb-DisplayTB,
+        // Handling.DisplayTB-CorVisionTB and Handling.AnalogInput4.PARAM12-PARAM28
         eHandling_ReadWrite = ReadWrite, handlingReadOnly_andDefaultableByHost = ReadWrite, readWrite = ReadWrite,
         UnacknowledgedAndWrite = ReadWrite,
-        // editable: other branch of pieces 37..47
+        // editable: other branch of the Handling pieces from Handling.AnalogInput6-AnalogInput7 on
         HANDLING_WRITABLE = ReadWrite, eAllAllowed = ReadWrite, read_write_handling = ReadWrite, ATTR_HANDLING_WRITE = ReadWrite,
         cil_handling_RW = ReadWrite, Read = ReadWrite, isReadOnly = ReadWrite, enabled = ReadWrite, eHandling_INITIALIZED = ReadWrite,
     }
@@ -199,12 +206,12 @@ namespace Types
     {
     }
 
-    /// <summary>String-table id of a unit text (.3 casts the numbers).</summary>
+    /// <summary>String-table id of a unit text (UnitTexts.CorCalcDensTb casts the numbers).</summary>
     public enum eEnumsIdx
     {
     }
 
-    /// <summary>String-table ids of CAttributeComputationImp.cs: TS&lt;n&gt; is id n.</summary>
+    /// <summary>String-table ids of UnitTexts.CorTB-CorCalcDensTb: TS&lt;n&gt; is id n.</summary>
     public static class eTS_ID
     {
         public const int TS2 = 2, TS3 = 3, TS4 = 4, TS5 = 5, TS9 = 9, TS10 = 10, TS11 = 11, TS12 = 12;
@@ -217,31 +224,31 @@ namespace Types
         public const int TS23009_ShearRate = 23009, TS23019_GetAllDataPending = 23019, TS23049_ViscosityArray_SetVolumeFlowUnit = 23049;
     }
 
-    /// <summary>CorTB HMISTATELOCKING: 2 = locked (factory), as the validity attributes of .47 compare.</summary>
+    /// <summary>CorTB HMISTATELOCKING: 2 = locked (factory), as the validity attributes of HandlingAndValidity.Integrator-CorCalcDensTb compare.</summary>
     public static class eOnOffCorTB_0_PARAM12_HMISTATELOCKING
     {
         public const int Factory = 2;
     }
 
-    /// <summary>CorTB SYSUNITPRESSURE unit codes 0..3 (.2's switch).</summary>
+    /// <summary>CorTB SYSUNITPRESSURE unit codes 0..3 (UnitTexts.CorTB's switch).</summary>
     public static class eOnOffCorTB_0_PARAM27_SYSUNITPRESSURE
     {
         public const int Pa = 0, kPa = 1, MPa = 2, bar = 3;
     }
 
-    /// <summary>CorTB SERVICECORIOLISGASMODE: 3 = gas event with assignment (.47 PARAM100/101 validity).</summary>
+    /// <summary>CorTB SERVICECORIOLISGASMODE: 3 = gas event with assignment (PARAM100/101 validity).</summary>
     public static class eOnOffCorTB_0_PARAM96_SERVICECORIOLISGASMODE
     {
         public const int CompGasFm = 3;
     }
 
-    /// <summary>CorTB SERVICECORIOLISPRESSUREMODE: 1 = fixed pressure (.47 PARAM101 validity).</summary>
+    /// <summary>CorTB SERVICECORIOLISPRESSUREMODE: 1 = fixed pressure (PARAM101 validity).</summary>
     public static class eOnOffCorTB_0_PARAM100_SERVICECORIOLISPRESSUREMODE
     {
         public const int On = 1;
     }
 
-    /// <summary>CorViscTb HMISTATELOCKING: 2 = locked (factory), 3 = partial (service), as .47 compares.</summary>
+    /// <summary>CorViscTb HMISTATELOCKING: 2 = locked (factory), 3 = partial (service), as HandlingAndValidity.Integrator-CorCalcDensTb compares.</summary>
     public static class eOnOffCorViscTb_0_PARAM12_HMISTATELOCKING
     {
         public const int Factory = 2, Service = 3;
@@ -291,25 +298,25 @@ namespace Types
         public const int On = 1, Watercut = 2, FieldDensity = 9;
     }
 
-    /// <summary>CorCalcDensTb DENSITYPARAFLEXDENSMODE: the two mass-flow target modes (0, 2) of .47/.1051's validity.</summary>
+    /// <summary>CorCalcDensTb DENSITYPARAFLEXDENSMODE: the two mass-flow target modes (0, 2) that its validity attributes compare.</summary>
     public static class eOnOffCorCalcDensTb_0_PARAM41_DENSITYPARAFLEXDENSMODE
     {
         public const int Disabled = 0, Fixed = 2;
     }
 
-    /// <summary>DATASETSTATE value compared by .27 (the other pieces compare 0).</summary>
+    /// <summary>DATASETSTATE value compared by Handling.AnalogInput2-AnalogInput3 (the other pieces compare 0).</summary>
     public enum eSattelite_DataContainerState
     {
         sstIdle = 0,
     }
 
-    /// <summary>Unit id "no unit" of the unit relations (.51; other pieces compare 0).</summary>
+    /// <summary>Unit id "no unit" of the unit relations (UnitRelations.CorTB-TotTB; other pieces compare 0).</summary>
     public static class xUnits
     {
         public const ushort none = 0;
     }
 
-    /// <summary>RefreshMode comparands of .50/.51: 1, like the literal 1 of the other refresh gates.</summary>
+    /// <summary>RefreshMode comparands of RefreshRelationsAndUnitRelations and UnitRelations.CorTB-TotTB: 1, like the literal 1 of the other refresh gates.</summary>
 
     public delegate void tObserverCallBack(IAttributeValueBase value, tAttributeFlags attrflags, tParamFlags paramflags, int attr, eOnOfflineIdx Status);
 
@@ -366,7 +373,7 @@ namespace Types
     public interface IAttrValueBitEnum3 : IAttrValueUnsignedInteger3 { }
     public interface IAttrValueBitEnum4 : IAttrValueUnsignedInteger4 { }
 
-    // markers of string parameters (.69 cuts visible and octet strings to their length, not bit strings)
+    // markers of string parameters (RequestHandlers cuts visible and octet strings to their length, not bit strings)
     public interface IParamValueString { string GetValue(); }
     public interface IParamValueStringBit : IParamValueString { }
     public interface IParamValueStringOctet : IParamValueString { }
