@@ -79,7 +79,7 @@ namespace Example
             Wait("START_QUICKSETUPTRANSMDAT (online, GUI answered)", cb => s_Host.TriggerMethodExecute(
                 eAttributeIdx.attrIdx_DTMObjects_0_METHOD3_start_quicksetuptransmdat_cil_method_definition_attr, eOnOfflineIdx.Online, true, true, cb));
             s_Host.StopObserve(prompt, eOnOfflineIdx.Offline, AnswerMethodGUI);
-            eParamIdx tDat = (eParamIdx)((int)DeviceDriver.AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(1315, 7) - 5216);
+            eParamIdx tDat = CAttributeIdx.ValueAttrIdx2ParamIdx(DeviceDriver.AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(1315, 7));
             Console.WriteLine("  device's T-DAT action (item 1315) now: " + BitConverter.ToString(device[DeviceDriver.DeviceInteraction.CParameterTable.GetODIndex(tDat)]));
 
             Console.WriteLine("== identity check");

@@ -18,9 +18,6 @@ namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation
     {
-        private const int ParamSum = 2063;
-        private const int ValueAttrOffset = 5216;
-
         static CAttributeComputation()
         {
             Attribute_const = new tAttribute_const[AttributeSum];
@@ -2593,26 +2590,26 @@ namespace DeviceDriver.AttributeComputation
 
             // value attributes: each requires its own parameter and, computed, informs its observers
             int handlersRequired = RequiredForCompute.Length;
-            P[] required = new P[handlersRequired + ParamSum];
+            P[] required = new P[handlersRequired + CAttributeIdx.ParamCount];
             System.Array.Copy(RequiredForCompute, required, handlersRequired);
-            for (int p = 0; p < ParamSum; p++)
+            for (int p = 0; p < CAttributeIdx.ParamCount; p++)
             {
                 required[handlersRequired + p] = (P)p;
-                E(ValueAttrOffset + p, StartComputeGeneric4ConstValue, null, handlersRequired + p, handlersRequired + p);
+                E(CAttributeIdx.ValueAttrOffset + p, StartComputeGeneric4ConstValue, null, handlersRequired + p, handlersRequired + p);
             }
             RequiredForCompute = required;
 
             // the attributes that depend on each parameter: the inverse of RequiredForCompute
-            var dependants = new System.Collections.Generic.List<A>[ParamSum];
-            for (int p = 0; p < ParamSum; p++)
+            var dependants = new System.Collections.Generic.List<A>[CAttributeIdx.ParamCount];
+            for (int p = 0; p < CAttributeIdx.ParamCount; p++)
                 dependants[p] = new System.Collections.Generic.List<A>();
             for (int attr = 0; attr < AttributeSum; attr++)
                 if (!Attribute_const[attr].RequiredForCompute.isEmpty())
                     for (int i = Attribute_const[attr].RequiredForCompute.Low; i <= Attribute_const[attr].RequiredForCompute.High; i++)
                         dependants[(int)RequiredForCompute[i]].Add((A)attr);
             var dependend = new System.Collections.Generic.List<A>();
-            ParamDependendAttributes = new tDependendAttributes[ParamSum];
-            for (int p = 0; p < ParamSum; p++)
+            ParamDependendAttributes = new tDependendAttributes[CAttributeIdx.ParamCount];
+            for (int p = 0; p < CAttributeIdx.ParamCount; p++)
             {
                 ParamDependendAttributes[p] = dependants[p].Count == 0 ? new tDependendAttributes(1, 0)
                     : new tDependendAttributes((ushort)dependend.Count, (ushort)(dependend.Count + dependants[p].Count - 1));

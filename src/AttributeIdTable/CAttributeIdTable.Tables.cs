@@ -16,7 +16,6 @@ namespace DeviceDriver.AttributeIdTable
     internal partial class CAttributeIdTable
     {
         private static readonly int[] Kinds = { 2, 4, 5, 7, 8, 14, 15 };
-        private const int ValueAttrOffset = 5216;
 
         /// <summary>Enumeration lists (CAttributeComputation.UnitLists): "param=list attribute".</summary>
         private const string ParamLists =
@@ -137,7 +136,7 @@ namespace DeviceDriver.AttributeIdTable
                 eParamIdx param = (eParamIdx)p;
                 int t = CParameterTable.GetTLOId(param);
                 add(t, eTLOKind.KIND_CLASS);
-                set(t, 7, (eAttributeIdx)(p + ValueAttrOffset));
+                set(t, 7, CAttributeIdx.ParamIdx2ValueAttrIdx((eParamIdx)p));
                 string name = CParameterTable.GetName(param);
                 eAttributeIdx list;
                 if (!lists.TryGetValue(p, out list))
@@ -147,7 +146,7 @@ namespace DeviceDriver.AttributeIdTable
                 set(t, 15, CParameterTable.GetActionsAttribute(param, "_cil_post_edit_actions_attr"));
                 string dd = CParameterTable.GetDDName(param);
                 if (dd.Length > 0)
-                    s_ValueAttrByDDName[dd] = (eAttributeIdx)(p + ValueAttrOffset);
+                    s_ValueAttrByDDName[dd] = CAttributeIdx.ParamIdx2ValueAttrIdx((eParamIdx)p);
             }
             for (int i = 0; i < Methods.GetLength(0); i++)
             {

@@ -15,7 +15,7 @@ namespace DeviceDriver.DeviceInteraction
     /// </summary>
     internal static partial class CParameterTable
     {
-        internal const int Count = 2063;
+        internal const int Count = CAttributeIdx.ParamCount;
         internal const int TLOBase = 3000;
         internal const uint ODBase = 0x100;
 

@@ -33,14 +33,12 @@ namespace DeviceDriver.DeviceInteraction
 
         private static readonly ILog log = LogManager.GetLogger(typeof(CProducerConsumer));
 
-        private const int ParamCount = 2063;
-
         private readonly ISDKFFFms m_Device;
         private readonly uint m_VfdHandle;
         private readonly IParamValue[][] m_Value = new IParamValue[2][];
-        private readonly tParamFlags[] m_Flags = new tParamFlags[ParamCount];
-        private readonly uint[] m_ResponseCode = new uint[ParamCount];
-        private readonly int[][] m_Required = { new int[ParamCount], new int[ParamCount] };
+        private readonly tParamFlags[] m_Flags = new tParamFlags[CParameterTable.Count];
+        private readonly uint[] m_ResponseCode = new uint[CParameterTable.Count];
+        private readonly int[][] m_Required = { new int[CParameterTable.Count], new int[CParameterTable.Count] };
         private readonly List<KeyValuePair<eParamIdx, ulong>> m_UpdatedPending = new List<KeyValuePair<eParamIdx, ulong>>();
         private readonly System.Threading.Timer m_UpdatedTimer;
 
@@ -50,11 +48,11 @@ namespace DeviceDriver.DeviceInteraction
             m_VfdHandle = vfdHandle;
             for (int ds = 0; ds < 2; ds++)
             {
-                m_Value[ds] = new IParamValue[ParamCount];
-                for (int p = 0; p < ParamCount; p++)
+                m_Value[ds] = new IParamValue[CParameterTable.Count];
+                for (int p = 0; p < CParameterTable.Count; p++)
                     m_Value[ds][p] = CParameterTable.CreateValue((eParamIdx)p);
             }
-            for (int p = 0; p < ParamCount; p++)
+            for (int p = 0; p < CParameterTable.Count; p++)
                 m_Flags[p] = tParamFlags.ComputeRequiredFlag | tParamFlags.IsHiddenFlag;
             m_UpdatedTimer = new System.Threading.Timer(_ => ClearUpdated(), null, 20, 20);
         }

@@ -162,8 +162,8 @@ namespace DeviceDriver.Types
     /// </summary>
     public static class CAttributeIdx
     {
-        private const int ValueAttrOffset = 5216;
-        private const int ParamCount = 2063;
+        internal const int ValueAttrOffset = 5216;
+        internal const int ParamCount = 2063;
 
         public static bool IsValueAttrIdx(eAttributeIdx attr)
         {
