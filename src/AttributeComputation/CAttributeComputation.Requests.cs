@@ -48,7 +48,7 @@ namespace DeviceDriver.AttributeComputation
 			m_GetODComputation = new CGetODComputation(this);
 			
 			// before starting the compute thread we should make some initialization for variables:
-			for (i = eAttributeIdx.first_Attribute; (int) i < 10562; i++)
+			for (i = eAttributeIdx.first_Attribute; (int) i < AttributeSum; i++)
 			{
 				// init its observer
 				AttributeInitObserver(i);
@@ -103,11 +103,11 @@ namespace DeviceDriver.AttributeComputation
 				}
 			}
 			
-			for (eParamIdx idxParam = eParamIdx.idxParam___resource_block_2_0_LOCAL1_SIMULATION; (int) idxParam < 2063; idxParam++)
+			for (eParamIdx idxParam = eParamIdx.idxParam___resource_block_2_0_LOCAL1_SIMULATION; (int) idxParam < iAttributeIdx.ParamCount; idxParam++)
 			{
 				// Parameter and value attribute indices differ by a fixed offset, e.g. parameter
 				// 100 maps to attribute 5316.
-				eAttributeIdx idxAttr = (eAttributeIdx) ((int) idxParam + 5216);
+				eAttributeIdx idxAttr = iAttributeIdx.ParamIdx2ValueAttrIdx(idxParam);
 				
 				// The flag is cleared first so that only the RequiredForCompute check below
 				// decides it, whatever AttributeInitFlags left behind.
@@ -147,7 +147,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 			
 			// go through Attribute array and call the compute-init routine, if the field is non-zero:
-			for (i = eAttributeIdx.first_Attribute; (int) i < 10562; i++)
+			for (i = eAttributeIdx.first_Attribute; (int) i < AttributeSum; i++)
 			{
 				// Runs once for the offline dataset only, and before the compute thread starts, so
 				// no computation can run concurrently. Method attributes are skipped.
@@ -383,7 +383,7 @@ namespace DeviceDriver.AttributeComputation
 			
 			// Each failure is logged as Fatal and counted; the check itself changes nothing and
 			// never throws.
-			for (eAttributeIdx i = eAttributeIdx.first_Attribute; (int) i < 10562; i++)
+			for (eAttributeIdx i = eAttributeIdx.first_Attribute; (int) i < AttributeSum; i++)
 			{
 				cntChecked++;
 				if (!IsComputable(i, OnlineDataset))

@@ -28,8 +28,8 @@ namespace DeviceDriver.AttributeComputation {
             for (global::Types.eOnOfflineIdx dataset = global::Types.eOnOfflineIdx.eOffline; dataset < global::Types.eOnOfflineIdx.eNumOnOffIdx; dataset++) {
                 // The successor slots are indexed by attribute number, so this length bounds every
                 // attribute that can be queued.
-                AttributeComputeListQueue[(int)dataset] = new DeviceDriver.Types.eAttributeIdx[10562];
-                for (int i = 0; i < 10562; i++) AttributeComputeListQueue[(int)dataset][i] = DeviceDriver.Types.eAttributeIdx.noAttribute;
+                AttributeComputeListQueue[(int)dataset] = new DeviceDriver.Types.eAttributeIdx[(int)DeviceDriver.Types.eAttributeIdx._COUNT];
+                for (int i = 0; i < (int)DeviceDriver.Types.eAttributeIdx._COUNT; i++) AttributeComputeListQueue[(int)dataset][i] = DeviceDriver.Types.eAttributeIdx.noAttribute;
                 AttributeComputeListStart[(int)dataset] = DeviceDriver.Types.eAttributeIdx.noAttribute;
                 AttributeComputeListNext[(int)dataset] = DeviceDriver.Types.eAttributeIdx.noAttribute;
             }
@@ -86,7 +86,7 @@ namespace DeviceDriver.AttributeComputation {
         internal uint CheckQueueLength() {
             uint count = 0u;
             for (global::Types.eOnOfflineIdx dataset = global::Types.eOnOfflineIdx.eOffline; dataset < global::Types.eOnOfflineIdx.eNumOnOffIdx; dataset++) {
-                for (int i = 0; i < 10562; i++) if (AttributeComputeListQueue[(int)dataset][i] != DeviceDriver.Types.eAttributeIdx.noAttribute) count++;
+                for (int i = 0; i < (int)DeviceDriver.Types.eAttributeIdx._COUNT; i++) if (AttributeComputeListQueue[(int)dataset][i] != DeviceDriver.Types.eAttributeIdx.noAttribute) count++;
             }
             return count;
         }
