@@ -90,7 +90,7 @@ namespace DeviceDriver.AttributeComputation
                     {
 						// The current value may be of any numeric type. It goes through double for
 						// the conversion, for example 2.0 with a factor of 1000 becomes 2000.0.
-						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( (eAttributeIdx)eAttributeIdx.attrIdx_CorTB_0_PARAM29_PROCPARALOWFLOWCUTONVAL__ParamValueAttr, idx)).GetValueAnyType());
+						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM29_PROCPARALOWFLOWCUTONVAL__ParamValueAttr, idx)).GetValueAnyType());
 						double newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM29_PROCPARALOWFLOWCUTONVAL, idx, newvalueKonv, null );
 
@@ -165,7 +165,7 @@ namespace DeviceDriver.AttributeComputation
 			 	{
                     if (!me.m_DeviceInteraction.UpDownloadActive)
                     {
-						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( (eAttributeIdx)eAttributeIdx.attrIdx_CorTB_0_PARAM45_PROCPARAREFERENCETEMP__ParamValueAttr, idx)).GetValueAnyType());
+						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM45_PROCPARAREFERENCETEMP__ParamValueAttr, idx)).GetValueAnyType());
 						double newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM45_PROCPARAREFERENCETEMP, idx, newvalueKonv, null );
 
@@ -231,14 +231,14 @@ namespace DeviceDriver.AttributeComputation
 			 	{
                     if (!me.m_DeviceInteraction.UpDownloadActive)
                     {
-						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( (eAttributeIdx)eAttributeIdx.attrIdx_CorTB_0_PARAM35_PROCPARAEPDEMPTYADJUST__ParamValueAttr, idx)).GetValueAnyType());
+						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM35_PROCPARAEPDEMPTYADJUST__ParamValueAttr, idx)).GetValueAnyType());
 						double newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM35_PROCPARAEPDEMPTYADJUST, idx, newvalueKonv, null );
 
 						// The second value is converted with the same unit pair. The order of the
 						// two writes does not matter, because neither value is read again after
 						// its write.
-						newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( (eAttributeIdx)eAttributeIdx.attrIdx_CorTB_0_PARAM36_PROCPARAEPDFULLADJUST__ParamValueAttr, idx)).GetValueAnyType());
+						newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM36_PROCPARAEPDFULLADJUST__ParamValueAttr, idx)).GetValueAnyType());
 						newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM36_PROCPARAEPDFULLADJUST, idx, newvalueKonv, null );
 
@@ -306,11 +306,11 @@ namespace DeviceDriver.AttributeComputation
 			 	{
                     if (!me.m_DeviceInteraction.UpDownloadActive)
                     {
-						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( (eAttributeIdx)eAttributeIdx.attrIdx_CorTB_0_PARAM49_PROCPARADENSITYSETVAL__ParamValueAttr, idx)).GetValueAnyType());
+						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM49_PROCPARADENSITYSETVAL__ParamValueAttr, idx)).GetValueAnyType());
 						double newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM49_PROCPARADENSITYSETVAL, idx, newvalueKonv, null );
 
-						newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( (eAttributeIdx)eAttributeIdx.attrIdx_CorTB_0_PARAM52_PROCPARADENSITYSETVAL2__ParamValueAttr, idx)).GetValueAnyType());
+						newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM52_PROCPARADENSITYSETVAL2__ParamValueAttr, idx)).GetValueAnyType());
 						newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM52_PROCPARADENSITYSETVAL2, idx, newvalueKonv, null );
 
@@ -378,23 +378,23 @@ namespace DeviceDriver.AttributeComputation
                     {
 						// Each value is read, converted and written in turn. A failure part way
 						// through leaves the earlier values already converted.
-						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( (eAttributeIdx)eAttributeIdx.attrIdx_CorTB_0_PARAM76_SENSCORIOLISPARAMINTEMPMEAS__ParamValueAttr, idx)).GetValueAnyType());
+						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM76_SENSCORIOLISPARAMINTEMPMEAS__ParamValueAttr, idx)).GetValueAnyType());
 						double newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM76_SENSCORIOLISPARAMINTEMPMEAS, idx, newvalueKonv, null );
 
-						newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( (eAttributeIdx)eAttributeIdx.attrIdx_CorTB_0_PARAM77_SENSCORIOLISPARAMAXTEMPMEAS__ParamValueAttr, idx)).GetValueAnyType());
+						newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM77_SENSCORIOLISPARAMAXTEMPMEAS__ParamValueAttr, idx)).GetValueAnyType());
 						newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM77_SENSCORIOLISPARAMAXTEMPMEAS, idx, newvalueKonv, null );
 
-						newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( (eAttributeIdx)eAttributeIdx.attrIdx_CorTB_0_PARAM78_SENSCORIOLISPARAMINTEMPCARR__ParamValueAttr, idx)).GetValueAnyType());
+						newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM78_SENSCORIOLISPARAMINTEMPCARR__ParamValueAttr, idx)).GetValueAnyType());
 						newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM78_SENSCORIOLISPARAMINTEMPCARR, idx, newvalueKonv, null );
 
-						newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( (eAttributeIdx)eAttributeIdx.attrIdx_CorTB_0_PARAM79_SENSCORIOLISPARAMAXTEMPCARR__ParamValueAttr, idx)).GetValueAnyType());
+						newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM79_SENSCORIOLISPARAMAXTEMPCARR__ParamValueAttr, idx)).GetValueAnyType());
 						newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM79_SENSCORIOLISPARAMAXTEMPCARR, idx, newvalueKonv, null );
 
-						newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( (eAttributeIdx)eAttributeIdx.attrIdx_CorTB_0_PARAM91_SERVICECORIOLISCARRTUBEDAMPING__ParamValueAttr, idx)).GetValueAnyType());
+						newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM91_SERVICECORIOLISCARRTUBEDAMPING__ParamValueAttr, idx)).GetValueAnyType());
 						newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM91_SERVICECORIOLISCARRTUBEDAMPING, idx, newvalueKonv, null );
 
@@ -464,7 +464,7 @@ namespace DeviceDriver.AttributeComputation
 			 	{
                     if (!me.m_DeviceInteraction.UpDownloadActive)
                     {
-						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( (eAttributeIdx)eAttributeIdx.attrIdx_CorTB_0_PARAM82_SUPERVISIONSIMVAL__ParamValueAttr, idx)).GetValueAnyType());
+						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM82_SUPERVISIONSIMVAL__ParamValueAttr, idx)).GetValueAnyType());
 						double newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM82_SUPERVISIONSIMVAL, idx, newvalueKonv, null );
 
@@ -530,7 +530,7 @@ namespace DeviceDriver.AttributeComputation
 			 	{
                     if (!me.m_DeviceInteraction.UpDownloadActive)
                     {
-						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( (eAttributeIdx)eAttributeIdx.attrIdx_TotTB_0_PARAM13_TOTSUM1__ParamValueAttr, idx)).GetValueAnyType());
+						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_TotTB_0_PARAM13_TOTSUM1__ParamValueAttr, idx)).GetValueAnyType());
 						double newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_TotTB_0_PARAM13_TOTSUM1, idx, newvalueKonv, null );
 
