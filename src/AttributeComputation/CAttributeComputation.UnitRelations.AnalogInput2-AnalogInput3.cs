@@ -13,16 +13,16 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx___analog_input_block_2_UNIT2___unit_ai_out_cil_unit_relation_attr(global::DeviceDriver.AttributeComputation.CAttributeComputation me, global::DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
 			// Both locals must be definitely assigned before being passed by ref, hence the zero
 			// start. The helper overwrites both on every call.
-			ushort fromUnit = 0;
 			ushort toUnit = 0;
+			ushort fromUnit = 0;
 			// The helper fills both units by reference and has already written the new unit into
 			// attr before it returns. It is passed false so that it does not notify observers.
 			// This method notifies once at its end, after the dependent values have been converted
 			// or discarded. Passing true would announce the new unit while limits and scales still
 			// hold numbers in the previous unit.
-			StartCompute_attrIdx___analog_input_block_2_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref fromUnit, ref toUnit);
+			StartCompute_attrIdx___analog_input_block_2_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref toUnit, ref fromUnit);
 			// If this method was triggered by a h/w update message and the variable has already changed its value...
-			if ((toUnit != fromUnit) && (toUnit != 0)) {
+			if ((fromUnit != toUnit) && (fromUnit != 0)) {
 				// Only the device-side copy (idxOnOfflineDevice) is converted in place. Any other
 				// index goes to the else branch, where the cached values are thrown away instead
 				// of converted. While an upload or download is active on the device side, neither
@@ -34,7 +34,7 @@ namespace DeviceDriver.AttributeComputation
 					{
 						// Convert ParamValueAttr→attrIdx___analog_input_block_2_PARAM8_OUT2_VALUE OUT2_VALUE
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM8_OUT2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_2_PARAM8_OUT2_VALUE. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_2_PARAM8_OUT2_VALUE__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_2_PARAM8_OUT2_VALUE.
@@ -46,7 +46,7 @@ namespace DeviceDriver.AttributeComputation
 						// The upper and lower scale ends go through the same relation, so the
 						// range moves as a pair. Converting only one end would leave EU_100 and
 						// EU_0 in different units.
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100.
@@ -57,7 +57,7 @@ namespace DeviceDriver.AttributeComputation
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
 						// Converted with the same relation as EU_100 above. Keep both scale ends
 						// together in this list and in the Destroy list.
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0.
@@ -66,7 +66,7 @@ namespace DeviceDriver.AttributeComputation
 					{
 						// Convert ParamValueAttr→attrIdx___analog_input_block_2_PARAM17_LOW_CUT CHANNEL_FLOAT_VALUE
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM17_LOW_CUT__ParamValueAttr, idx)).GetValueAnyType());
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_2_PARAM17_LOW_CUT. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_2_PARAM17_LOW_CUT__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_2_PARAM17_LOW_CUT.
@@ -75,7 +75,7 @@ namespace DeviceDriver.AttributeComputation
 					{
 						// Convert ParamValueAttr→attrIdx___analog_input_block_2_PARAM7_PV2_VALUE CHANNEL_FLOAT_VALUE
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM7_PV2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_2_PARAM7_PV2_VALUE. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_2_PARAM7_PV2_VALUE__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_2_PARAM7_PV2_VALUE.
@@ -87,7 +87,7 @@ namespace DeviceDriver.AttributeComputation
 						// From here on, the four limits and the four ALM5 values all use the same
 						// fromUnit/toUnit pair. Each one must also be listed among the Destroy
 						// calls of the else branch.
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_2_PARAM26_HI_HI_LIM. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_2_PARAM26_HI_HI_LIM__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_2_PARAM26_HI_HI_LIM.
@@ -96,7 +96,7 @@ namespace DeviceDriver.AttributeComputation
 					{
 						// Convert ParamValueAttr→attrIdx___analog_input_block_2_PARAM28_HI_LIM HI_LIM
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM28_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_2_PARAM28_HI_LIM. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_2_PARAM28_HI_LIM__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_2_PARAM28_HI_LIM.
@@ -105,7 +105,7 @@ namespace DeviceDriver.AttributeComputation
 					{
 						// Convert ParamValueAttr→attrIdx___analog_input_block_2_PARAM30_LO_LIM LO_LIM
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM30_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_2_PARAM30_LO_LIM. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_2_PARAM30_LO_LIM__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_2_PARAM30_LO_LIM.
@@ -114,7 +114,7 @@ namespace DeviceDriver.AttributeComputation
 					{
 						// Convert ParamValueAttr→attrIdx___analog_input_block_2_PARAM32_LO_LO_LIM LO_LO_LIM
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM32_LO_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_2_PARAM32_LO_LO_LIM. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_2_PARAM32_LO_LO_LIM__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_2_PARAM32_LO_LO_LIM.
@@ -123,7 +123,7 @@ namespace DeviceDriver.AttributeComputation
 					{
 						// Convert ParamValueAttr→attrIdx___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE HI_HI_ALM5_VALUE
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE.
@@ -132,7 +132,7 @@ namespace DeviceDriver.AttributeComputation
 					{
 						// Convert ParamValueAttr→attrIdx___analog_input_block_2_PARAM34_HI_ALM5_VALUE HI_ALM5_VALUE
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_2_PARAM34_HI_ALM5_VALUE. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_2_PARAM34_HI_ALM5_VALUE__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_2_PARAM34_HI_ALM5_VALUE.
@@ -141,7 +141,7 @@ namespace DeviceDriver.AttributeComputation
 					{
 						// Convert ParamValueAttr→attrIdx___analog_input_block_2_PARAM35_LO_ALM5_VALUE LO_ALM5_VALUE
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_2_PARAM35_LO_ALM5_VALUE. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_2_PARAM35_LO_ALM5_VALUE__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_2_PARAM35_LO_ALM5_VALUE.
@@ -150,7 +150,7 @@ namespace DeviceDriver.AttributeComputation
 					{
 						// Convert ParamValueAttr→attrIdx___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE LO_LO_ALM5_VALUE
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE.
@@ -242,13 +242,13 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx___analog_input_block_3_UNIT1___unit_ai_xd_cil_unit_relation_attr(global::DeviceDriver.AttributeComputation.CAttributeComputation me, global::DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
 			// Zero start satisfies definite assignment for the ref call, and the helper overwrites
 			// both.
-			ushort fromUnit = 0;
 			ushort toUnit = 0;
+			ushort fromUnit = 0;
 			// As in the other UNIT methods, false keeps the helper silent so that the single
 			// notification comes after the simulate and scale values are handled.
-			StartCompute_attrIdx___analog_input_block_3_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref fromUnit, ref toUnit);
+			StartCompute_attrIdx___analog_input_block_3_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref toUnit, ref fromUnit);
 			// If this method was triggered by a h/w update message and the variable has already changed its value...
-			if ((toUnit != fromUnit) && (toUnit != 0)) {
+			if ((fromUnit != toUnit) && (fromUnit != 0)) {
 				// Conversion happens only for the device-side index and only while no upload or
 				// download is active. Other indexes have their cached values discarded, unless the
 				// refresh mode is 1.
@@ -260,7 +260,7 @@ namespace DeviceDriver.AttributeComputation
 						// Convert ParamValueAttr→attrIdx___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE SIMULATE_VALUE
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 						// Source unit first, target unit last. A null value converts as 0.
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE.
@@ -271,7 +271,7 @@ namespace DeviceDriver.AttributeComputation
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 						// Both simulate values are converted, so each must also appear in the
 						// Destroy list of the else branch.
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE.
@@ -282,7 +282,7 @@ namespace DeviceDriver.AttributeComputation
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
 						// Upper and lower XD_SCALE ends are converted with the same relation so
 						// the range stays in one unit.
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_3_PARAM10_XD_SCALE1_EU_100. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_3_PARAM10_XD_SCALE1_EU_100__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_3_PARAM10_XD_SCALE1_EU_100.
@@ -292,7 +292,7 @@ namespace DeviceDriver.AttributeComputation
 						// Convert ParamValueAttr→attrIdx___analog_input_block_3_PARAM10_XD_SCALE2_EU_0 XD_FSCALE_VALUE
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
 						// Pair of the EU_100 conversion above; keep both or neither.
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_3_PARAM10_XD_SCALE2_EU_0. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_3_PARAM10_XD_SCALE2_EU_0__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_3_PARAM10_XD_SCALE2_EU_0.
@@ -369,13 +369,13 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx___analog_input_block_3_UNIT2___unit_ai_out_cil_unit_relation_attr(global::DeviceDriver.AttributeComputation.CAttributeComputation me, global::DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
 			// Zero start satisfies definite assignment for the ref call, and the helper overwrites
 			// both.
-			ushort fromUnit = 0;
 			ushort toUnit = 0;
+			ushort fromUnit = 0;
 			// Helper told not to notify, so observers hear of the unit once, after the dependent
 			// values are handled.
-			StartCompute_attrIdx___analog_input_block_3_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref fromUnit, ref toUnit);
+			StartCompute_attrIdx___analog_input_block_3_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref toUnit, ref fromUnit);
 			// If this method was triggered by a h/w update message and the variable has already changed its value...
-			if ((toUnit != fromUnit) && (toUnit != 0)) {
+			if ((fromUnit != toUnit) && (fromUnit != 0)) {
 				// Device-side index with no active upload or download: convert. Other indexes:
 				// discard cached values unless refresh mode is 1. Device side during an upload or
 				// download: nothing is done.
@@ -388,7 +388,7 @@ namespace DeviceDriver.AttributeComputation
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM8_OUT2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 						// Source unit first, target unit last. Reversing the unit arguments
 						// converts the wrong way.
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_3_PARAM8_OUT2_VALUE. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_3_PARAM8_OUT2_VALUE__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_3_PARAM8_OUT2_VALUE.
@@ -399,7 +399,7 @@ namespace DeviceDriver.AttributeComputation
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
 						// Upper scale end; its lower end follows and must be converted with the
 						// same relation.
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100.
@@ -409,7 +409,7 @@ namespace DeviceDriver.AttributeComputation
 						// Convert ParamValueAttr→attrIdx___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0 XD_FSCALE_VALUE
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
 						// Lower scale end, paired with EU_100 above.
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0.
@@ -418,7 +418,7 @@ namespace DeviceDriver.AttributeComputation
 					{
 						// Convert ParamValueAttr→attrIdx___analog_input_block_3_PARAM17_LOW_CUT CHANNEL_FLOAT_VALUE
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM17_LOW_CUT__ParamValueAttr, idx)).GetValueAnyType());
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_3_PARAM17_LOW_CUT. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_3_PARAM17_LOW_CUT__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_3_PARAM17_LOW_CUT.
@@ -427,7 +427,7 @@ namespace DeviceDriver.AttributeComputation
 					{
 						// Convert ParamValueAttr→attrIdx___analog_input_block_3_PARAM7_PV2_VALUE CHANNEL_FLOAT_VALUE
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM7_PV2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_3_PARAM7_PV2_VALUE. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_3_PARAM7_PV2_VALUE__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_3_PARAM7_PV2_VALUE.
@@ -438,7 +438,7 @@ namespace DeviceDriver.AttributeComputation
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM26_HI_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
 						// The limits and ALM5 values from here down must each have a matching
 						// Destroy call in the else branch.
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_3_PARAM26_HI_HI_LIM. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_3_PARAM26_HI_HI_LIM__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_3_PARAM26_HI_HI_LIM.
@@ -447,7 +447,7 @@ namespace DeviceDriver.AttributeComputation
 					{
 						// Convert ParamValueAttr→attrIdx___analog_input_block_3_PARAM28_HI_LIM HI_LIM
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM28_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_3_PARAM28_HI_LIM. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_3_PARAM28_HI_LIM__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_3_PARAM28_HI_LIM.
@@ -456,7 +456,7 @@ namespace DeviceDriver.AttributeComputation
 					{
 						// Convert ParamValueAttr→attrIdx___analog_input_block_3_PARAM30_LO_LIM LO_LIM
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM30_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_3_PARAM30_LO_LIM. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_3_PARAM30_LO_LIM__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_3_PARAM30_LO_LIM.
@@ -465,7 +465,7 @@ namespace DeviceDriver.AttributeComputation
 					{
 						// Convert ParamValueAttr→attrIdx___analog_input_block_3_PARAM32_LO_LO_LIM LO_LO_LIM
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM32_LO_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_3_PARAM32_LO_LO_LIM. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_3_PARAM32_LO_LO_LIM__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_3_PARAM32_LO_LO_LIM.
@@ -474,7 +474,7 @@ namespace DeviceDriver.AttributeComputation
 					{
 						// Convert ParamValueAttr→attrIdx___analog_input_block_3_PARAM33_HI_HI_ALM5_VALUE HI_HI_ALM5_VALUE
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_3_PARAM33_HI_HI_ALM5_VALUE. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_3_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_3_PARAM33_HI_HI_ALM5_VALUE.
@@ -483,7 +483,7 @@ namespace DeviceDriver.AttributeComputation
 					{
 						// Convert ParamValueAttr→attrIdx___analog_input_block_3_PARAM34_HI_ALM5_VALUE HI_ALM5_VALUE
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_3_PARAM34_HI_ALM5_VALUE. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_3_PARAM34_HI_ALM5_VALUE__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_3_PARAM34_HI_ALM5_VALUE.
@@ -492,7 +492,7 @@ namespace DeviceDriver.AttributeComputation
 					{
 						// Convert ParamValueAttr→attrIdx___analog_input_block_3_PARAM35_LO_ALM5_VALUE LO_ALM5_VALUE
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_3_PARAM35_LO_ALM5_VALUE. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_3_PARAM35_LO_ALM5_VALUE__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_3_PARAM35_LO_ALM5_VALUE.
@@ -501,7 +501,7 @@ namespace DeviceDriver.AttributeComputation
 					{
 						// Convert ParamValueAttr→attrIdx___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE LO_LO_ALM5_VALUE
 						double value = global::System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(global::DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(fromUnit, value, toUnit);
+						double result = global::DeviceDriver.Types.CUnitConversion.UnitConversion(toUnit, value, fromUnit);
 						// The right side is a parameter attribute idxParam___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE. SetValue will store the value to the variable cache var.
 						// Therefore, we can set the first argument 'attr' to DeviceDriver.Types.attrIdx___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr.
 						// The methode will convert 'attr' into the idxParam___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE.

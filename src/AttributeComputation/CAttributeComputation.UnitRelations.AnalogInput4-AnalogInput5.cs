@@ -69,15 +69,15 @@ namespace DeviceDriver.AttributeComputation
 		{
 			// A ref argument must be definitely assigned before the call, even though _cond sets
 			// both.
-			UInt16 oldVal = 0;
 			UInt16 newVal = 0;
+			UInt16 oldVal = 0;
 			// With informObserver false, _cond only updates attr. Notification is left to the end
 			// of this method, once the dependent values match.
-			StartCompute_attrIdx___analog_input_block_4_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond ( me, attr, idx, false, ref oldVal, ref newVal );
+			StartCompute_attrIdx___analog_input_block_4_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond ( me, attr, idx, false, ref newVal, ref oldVal );
 			;
-			// No conversion or discard happens when the units are equal or newVal is 0. Observers
+			// No conversion or discard happens when the units are equal or oldVal is 0. Observers
 			// are still informed below.
-			if ( newVal != oldVal && newVal != 0 )
+			if ( oldVal != newVal && oldVal != 0 )
 			{
 				switch ( idx )
 				{
@@ -89,18 +89,18 @@ namespace DeviceDriver.AttributeComputation
 							if ( !me.m_DeviceInteraction.UpDownloadActive )
 							{
 								double val1 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y1Val = CUnitConversion.UnitConversion ( oldVal, val1, newVal );
+								double y1Val = CUnitConversion.UnitConversion ( newVal, val1, oldVal );
 								// The converted value goes back through SetValue on the matching
 								// parameter, not through the attribute it was read from.
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, y1Val,null );
 								double val2 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y2Val = CUnitConversion.UnitConversion ( oldVal, val2, newVal );
+								double y2Val = CUnitConversion.UnitConversion ( newVal, val2, oldVal );
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, y2Val,null );
 								double val3 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_4_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y3Val = CUnitConversion.UnitConversion ( oldVal, val3, newVal );
+								double y3Val = CUnitConversion.UnitConversion ( newVal, val3, oldVal );
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_4_PARAM10_XD_SCALE1_EU_100, idx, y3Val,null );
 								double val4 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_4_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y4Val = CUnitConversion.UnitConversion ( oldVal, val4, newVal );
+								double y4Val = CUnitConversion.UnitConversion ( newVal, val4, oldVal );
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_4_PARAM10_XD_SCALE2_EU_0, idx, y4Val,null );
 							}
 							break;
@@ -166,12 +166,12 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_4_UNIT2___unit_ai_out_cil_unit_relation_attr ( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx )
 		{
-			UInt16 oldVal = 0;
 			UInt16 newVal = 0;
+			UInt16 oldVal = 0;
 			// Passing false leaves the single notification to the end of this method.
-			StartCompute_attrIdx___analog_input_block_4_UNIT2___unit_ai_out_cil_unit_relation_attr_cond ( me, attr, idx, false, ref oldVal, ref newVal );
+			StartCompute_attrIdx___analog_input_block_4_UNIT2___unit_ai_out_cil_unit_relation_attr_cond ( me, attr, idx, false, ref newVal, ref oldVal );
 			;
-			if ( newVal != oldVal && newVal != 0 )
+			if ( oldVal != newVal && oldVal != 0 )
 			{
 				switch ( idx )
 				{
@@ -184,43 +184,43 @@ namespace DeviceDriver.AttributeComputation
 								// Each value is read, converted and written before the next one is
 								// read. Reordering them does not change the results.
 								double val1 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_4_PARAM8_OUT2_VALUE__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y1Val = CUnitConversion.UnitConversion ( oldVal, val1, newVal );
+								double y1Val = CUnitConversion.UnitConversion ( newVal, val1, oldVal );
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_4_PARAM8_OUT2_VALUE, idx, y1Val,null );
 								double val2 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y2Val = CUnitConversion.UnitConversion ( oldVal, val2, newVal );
+								double y2Val = CUnitConversion.UnitConversion ( newVal, val2, oldVal );
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100, idx, y2Val,null );
 								double val3 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y3Val = CUnitConversion.UnitConversion ( oldVal, val3, newVal );
+								double y3Val = CUnitConversion.UnitConversion ( newVal, val3, oldVal );
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0, idx, y3Val,null );
 								double val4 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_4_PARAM17_LOW_CUT__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y4Val = CUnitConversion.UnitConversion ( oldVal, val4, newVal );
+								double y4Val = CUnitConversion.UnitConversion ( newVal, val4, oldVal );
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_4_PARAM17_LOW_CUT, idx, y4Val,null );
 								double val5 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_4_PARAM7_PV2_VALUE__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y5Val = CUnitConversion.UnitConversion ( oldVal, val5, newVal );
+								double y5Val = CUnitConversion.UnitConversion ( newVal, val5, oldVal );
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_4_PARAM7_PV2_VALUE, idx, y5Val,null );
 								double val6 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_4_PARAM26_HI_HI_LIM__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y6Val = CUnitConversion.UnitConversion ( oldVal, val6, newVal );
+								double y6Val = CUnitConversion.UnitConversion ( newVal, val6, oldVal );
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_4_PARAM26_HI_HI_LIM, idx, y6Val,null );
 								double val7 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_4_PARAM28_HI_LIM__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y7Val = CUnitConversion.UnitConversion ( oldVal, val7, newVal );
+								double y7Val = CUnitConversion.UnitConversion ( newVal, val7, oldVal );
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_4_PARAM28_HI_LIM, idx, y7Val,null );
 								double val8 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_4_PARAM30_LO_LIM__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y8Val = CUnitConversion.UnitConversion ( oldVal, val8, newVal );
+								double y8Val = CUnitConversion.UnitConversion ( newVal, val8, oldVal );
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_4_PARAM30_LO_LIM, idx, y8Val,null );
 								double val9 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_4_PARAM32_LO_LO_LIM__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y9Val = CUnitConversion.UnitConversion ( oldVal, val9, newVal );
+								double y9Val = CUnitConversion.UnitConversion ( newVal, val9, oldVal );
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_4_PARAM32_LO_LO_LIM, idx, y9Val,null );
 								double val10 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_4_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y10Val = CUnitConversion.UnitConversion ( oldVal, val10, newVal );
+								double y10Val = CUnitConversion.UnitConversion ( newVal, val10, oldVal );
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_4_PARAM33_HI_HI_ALM5_VALUE, idx, y10Val,null );
 								double val11 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_4_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y11Val = CUnitConversion.UnitConversion ( oldVal, val11, newVal );
+								double y11Val = CUnitConversion.UnitConversion ( newVal, val11, oldVal );
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_4_PARAM34_HI_ALM5_VALUE, idx, y11Val,null );
 								double val12 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_4_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y12Val = CUnitConversion.UnitConversion ( oldVal, val12, newVal );
+								double y12Val = CUnitConversion.UnitConversion ( newVal, val12, oldVal );
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_4_PARAM35_LO_ALM5_VALUE, idx, y12Val,null );
 								double val13 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_4_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y13Val = CUnitConversion.UnitConversion ( oldVal, val13, newVal );
+								double y13Val = CUnitConversion.UnitConversion ( newVal, val13, oldVal );
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_4_PARAM36_LO_LO_ALM5_VALUE, idx, y13Val,null );
 							}
 							break;
@@ -295,12 +295,12 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_5_UNIT1___unit_ai_xd_cil_unit_relation_attr ( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx )
 		{
-			UInt16 oldVal = 0;
 			UInt16 newVal = 0;
+			UInt16 oldVal = 0;
 			// Passing false leaves the single notification to the end of this method.
-			StartCompute_attrIdx___analog_input_block_5_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond ( me, attr, idx, false, ref oldVal, ref newVal );
+			StartCompute_attrIdx___analog_input_block_5_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond ( me, attr, idx, false, ref newVal, ref oldVal );
 			;
-			if ( newVal != oldVal && newVal != 0 )
+			if ( oldVal != newVal && oldVal != 0 )
 			{
 				switch ( idx )
 				{
@@ -311,16 +311,16 @@ namespace DeviceDriver.AttributeComputation
 							if ( !me.m_DeviceInteraction.UpDownloadActive )
 							{
 								double val1 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_5_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y1Val = CUnitConversion.UnitConversion ( oldVal, val1, newVal );
+								double y1Val = CUnitConversion.UnitConversion ( newVal, val1, oldVal );
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_5_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, y1Val,null );
 								double val2 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_5_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y2Val = CUnitConversion.UnitConversion ( oldVal, val2, newVal );
+								double y2Val = CUnitConversion.UnitConversion ( newVal, val2, oldVal );
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_5_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, y2Val,null );
 								double val3 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_5_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y3Val = CUnitConversion.UnitConversion ( oldVal, val3, newVal );
+								double y3Val = CUnitConversion.UnitConversion ( newVal, val3, oldVal );
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_5_PARAM10_XD_SCALE1_EU_100, idx, y3Val,null );
 								double val4 = Convert.ToDouble ( ( (IAttrValueSingleValueBase) ( (IParamValue) ( me.AttributeGetValue ( eAttributeIdx.attrIdx___analog_input_block_5_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx ) ) ) ).GetValueAnyType () );  ;
-								double y4Val = CUnitConversion.UnitConversion ( oldVal, val4, newVal );
+								double y4Val = CUnitConversion.UnitConversion ( newVal, val4, oldVal );
 								me.m_DeviceInteraction.SetValue ( eParamIdx.idxParam___analog_input_block_5_PARAM10_XD_SCALE2_EU_0, idx, y4Val,null );
 							}
 							break;

@@ -23,16 +23,16 @@ namespace DeviceDriver.AttributeComputation
 			
 			//Declaration
 			
-			ushort oldeunit = 0;
-			
 			ushort neweunit = 0;
+			
+			ushort oldeunit = 0;
 			
 			//Initialisation
 			
-			StartCompute_attrIdx___analog_input_block_5_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldeunit, ref neweunit);
+			StartCompute_attrIdx___analog_input_block_5_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref neweunit, ref oldeunit);
 			
 			// Aenderung der Parameter Einheit 
-			if ((neweunit != oldeunit) && (neweunit != 0))
+			if ((oldeunit != neweunit) && (oldeunit != 0))
 			{
 				// Synchronisierung nur bei Onlinebetrieb
 				if (idx == global::Types.eOnOfflineIdx.online)
@@ -46,79 +46,79 @@ namespace DeviceDriver.AttributeComputation
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM8_OUT2_VALUE__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted89 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted89 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM8_OUT2_VALUE,idx,converted89,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted90 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted90 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM11_OUT_SCALE1_EU_100,idx,converted90,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted91 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted91 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM11_OUT_SCALE2_EU_0,idx,converted91,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM17_LOW_CUT__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted92 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted92 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM17_LOW_CUT,idx,converted92,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM7_PV2_VALUE__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted93 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted93 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM7_PV2_VALUE,idx,converted93,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM26_HI_HI_LIM__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted94 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted94 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM26_HI_HI_LIM,idx,converted94,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM28_HI_LIM__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted95 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted95 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM28_HI_LIM,idx,converted95,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM30_LO_LIM__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted96 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted96 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM30_LO_LIM,idx,converted96,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM32_LO_LO_LIM__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted97 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted97 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM32_LO_LO_LIM,idx,converted97,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted98 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted98 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM33_HI_HI_ALM5_VALUE,idx,converted98,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM34_HI_ALM5_VALUE__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted99 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted99 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM34_HI_ALM5_VALUE,idx,converted99,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM35_LO_ALM5_VALUE__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted100 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted100 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM35_LO_ALM5_VALUE,idx,converted100,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted101 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted101 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM36_LO_LO_ALM5_VALUE,idx,converted101,null);
 						}
@@ -216,16 +216,16 @@ namespace DeviceDriver.AttributeComputation
 			
 			//Declaration
 			
-			ushort oldeunit = 0;
-			
 			ushort neweunit = 0;
+			
+			ushort oldeunit = 0;
 			
 			//Initialisation
 			
-			StartCompute_attrIdx___analog_input_block_6_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldeunit, ref neweunit);
+			StartCompute_attrIdx___analog_input_block_6_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref neweunit, ref oldeunit);
 			
 			// Aenderung der Parameter Einheit 
-			if ((neweunit != oldeunit) && (neweunit != 0))
+			if ((oldeunit != neweunit) && (oldeunit != 0))
 			{
 				// Synchronisierung nur bei Onlinebetrieb
 				if (idx == global::Types.eOnOfflineIdx.online)
@@ -241,25 +241,25 @@ namespace DeviceDriver.AttributeComputation
 							// scale ends.
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted102 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted102 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM9_SIMULATE4_TRANSDUCER_VALUE,idx,converted102,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted103 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted103 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM9_SIMULATE2_SIMULATE_VALUE,idx,converted103,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM10_XD_SCALE1_EU_100__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted104 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted104 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM10_XD_SCALE1_EU_100,idx,converted104,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM10_XD_SCALE2_EU_0__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted105 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted105 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM10_XD_SCALE2_EU_0,idx,converted105,null);
 						}
@@ -331,16 +331,16 @@ namespace DeviceDriver.AttributeComputation
 			
 			//Declaration
 			
-			ushort oldeunit = 0;
-			
 			ushort neweunit = 0;
+			
+			ushort oldeunit = 0;
 			
 			//Initialisation
 			
-			StartCompute_attrIdx___analog_input_block_6_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldeunit, ref neweunit);
+			StartCompute_attrIdx___analog_input_block_6_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref neweunit, ref oldeunit);
 			
 			// Aenderung der Parameter Einheit 
-			if ((neweunit != oldeunit) && (neweunit != 0))
+			if ((oldeunit != neweunit) && (oldeunit != 0))
 			{
 				// Synchronisierung nur bei Onlinebetrieb
 				if (idx == global::Types.eOnOfflineIdx.online)
@@ -355,79 +355,79 @@ namespace DeviceDriver.AttributeComputation
 							// Read, convert and write each value in turn with the same unit pair.
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM8_OUT2_VALUE__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted106 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted106 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM8_OUT2_VALUE,idx,converted106,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted107 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted107 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM11_OUT_SCALE1_EU_100,idx,converted107,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted108 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted108 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM11_OUT_SCALE2_EU_0,idx,converted108,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM17_LOW_CUT__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted109 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted109 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM17_LOW_CUT,idx,converted109,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM7_PV2_VALUE__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted110 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted110 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM7_PV2_VALUE,idx,converted110,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM26_HI_HI_LIM__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted111 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted111 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM26_HI_HI_LIM,idx,converted111,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM28_HI_LIM__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted112 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted112 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM28_HI_LIM,idx,converted112,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM30_LO_LIM__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted113 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted113 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM30_LO_LIM,idx,converted113,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM32_LO_LO_LIM__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted114 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted114 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM32_LO_LO_LIM,idx,converted114,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted115 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted115 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM33_HI_HI_ALM5_VALUE,idx,converted115,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM34_HI_ALM5_VALUE__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted116 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted116 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM34_HI_ALM5_VALUE,idx,converted116,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM35_LO_ALM5_VALUE__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted117 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted117 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM35_LO_ALM5_VALUE,idx,converted117,null);
 							
 							doubleValueN = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr,idx)))).GetValueAnyType());
 							
-							double converted118 = DeviceDriver.Types.CUnitConversion.UnitConversion(oldeunit, doubleValueN, neweunit);
+							double converted118 = DeviceDriver.Types.CUnitConversion.UnitConversion(neweunit, doubleValueN, oldeunit);
 							
 							me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM36_LO_LO_ALM5_VALUE,idx,converted118,null);
 						}

@@ -68,16 +68,16 @@ namespace DeviceDriver.AttributeComputation
         {
             // Computes the transducer-side unit of analog input block 7. On a unit change it
             // converts or discards the simulate values and the XD scale ends.
-            ushort oldUnit = 0;
             ushort newUnit = 0;
+            ushort oldUnit = 0;
 
 
             // Passes false so observers are told once, at the end, after the dependent values have
             // been converted or discarded.
-            StartCompute_attrIdx___analog_input_block_7_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+            StartCompute_attrIdx___analog_input_block_7_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 
-            // Nothing is converted or discarded when the two codes match or when newUnit is 0.
-            if (newUnit != oldUnit && newUnit != 0)
+            // Nothing is converted or discarded when the two codes match or when oldUnit is 0.
+            if (oldUnit != newUnit && oldUnit != 0)
             {
                 if (idx == eOnOfflineIdx.oo_ONLINE)
                 {
@@ -89,19 +89,19 @@ namespace DeviceDriver.AttributeComputation
                         // written back. For example, switching to a unit 1000 times smaller turns
                         // 2.5 into 2500.
                         double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        double newValue = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        double newValue = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_7_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, newValue);
 
                         value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        newValue = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        newValue = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_7_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, newValue);
 
                         value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
-                        newValue = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        newValue = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_7_PARAM10_XD_SCALE1_EU_100, idx, newValue);
 
                         value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
-                        newValue = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        newValue = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_7_PARAM10_XD_SCALE2_EU_0, idx, newValue);
                     }
                 }
@@ -170,15 +170,15 @@ namespace DeviceDriver.AttributeComputation
             // Computes the output-side unit of analog input block 7. On a unit change it converts
             // or discards the out value, out scale ends, low cut, PV, the four limits and the four
             // alarm values.
-            ushort oldUnit = 0;
             ushort newUnit = 0;
+            ushort oldUnit = 0;
 
 
             // Observers are notified only after all dependent values below are handled.
-            StartCompute_attrIdx___analog_input_block_7_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+            StartCompute_attrIdx___analog_input_block_7_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 
-            // Equal codes or a 0 newUnit leave every dependent value untouched.
-            if (newUnit != oldUnit && newUnit != 0)
+            // Equal codes or a 0 oldUnit leave every dependent value untouched.
+            if (oldUnit != newUnit && oldUnit != 0)
             {
                 if (idx == eOnOfflineIdx.oo_ONLINE)
                 {
@@ -188,55 +188,55 @@ namespace DeviceDriver.AttributeComputation
                         // A limit, an alarm value or the low cut gets the same conversion as a
                         // measured value, so they stay comparable to the converted out value.
                         double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM8_OUT2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        double newValue = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        double newValue = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_7_PARAM8_OUT2_VALUE, idx, newValue);
 
                         value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
-                        newValue = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        newValue = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_7_PARAM11_OUT_SCALE1_EU_100, idx, newValue);
 
                         value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
-                        newValue = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        newValue = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_7_PARAM11_OUT_SCALE2_EU_0, idx, newValue);
 
                         value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM17_LOW_CUT__ParamValueAttr, idx)).GetValueAnyType());
-                        newValue = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        newValue = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_7_PARAM17_LOW_CUT, idx, newValue);
 
                         value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM7_PV2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        newValue = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        newValue = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_7_PARAM7_PV2_VALUE, idx, newValue);
 
                         value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM26_HI_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
-                        newValue = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        newValue = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_7_PARAM26_HI_HI_LIM, idx, newValue);
 
                         value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM28_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
-                        newValue = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        newValue = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_7_PARAM28_HI_LIM, idx, newValue);
 
                         value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM30_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
-                        newValue = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        newValue = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_7_PARAM30_LO_LIM, idx, newValue);
 
                         value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM32_LO_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
-                        newValue = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        newValue = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_7_PARAM32_LO_LO_LIM, idx, newValue);
 
                         value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        newValue = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        newValue = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_7_PARAM33_HI_HI_ALM5_VALUE, idx, newValue);
 
                         value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        newValue = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        newValue = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_7_PARAM34_HI_ALM5_VALUE, idx, newValue);
 
                         value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        newValue = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        newValue = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_7_PARAM35_LO_ALM5_VALUE, idx, newValue);
 
                         value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        newValue = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        newValue = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_7_PARAM36_LO_LO_ALM5_VALUE, idx, newValue);
                     }
                 }

@@ -67,18 +67,15 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_CorTB_0_UNIT2_PROCPARALOWFLOWCUTONVAL_UNITREL_cil_unit_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
 
-   			ushort oldUnit = 0;
-			ushort newUnit = 0;
+   			ushort newUnit = 0;
+			ushort oldUnit = 0;
 
-            // Argument order differs from the parameter order of _cond (newUnit, oldUnit). Here
-            // the local named oldUnit receives the resolved unit and the local named newUnit
-            // receives the previously stored one. The conversion below uses the locals in that
-            // order.
-            StartCompute_attrIdx_CorTB_0_UNIT2_PROCPARALOWFLOWCUTONVAL_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+            // newUnit receives the resolved unit and oldUnit the previously stored one.
+            StartCompute_attrIdx_CorTB_0_UNIT2_PROCPARALOWFLOWCUTONVAL_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 
             // Skips all value work when the unit is unchanged, or when the compared unit is
             // xUnits.none, so that no conversion is ever attempted to or from none.
-            if( newUnit != oldUnit && newUnit != xUnits.none)
+            if( oldUnit != newUnit && oldUnit != xUnits.none)
 			{		
 				// Online, the value is converted and written back. Offline, it is thrown away,
 				// because a stored value no longer matches its unit.
@@ -91,7 +88,7 @@ namespace DeviceDriver.AttributeComputation
 						// The current value may be of any numeric type. It goes through double for
 						// the conversion, for example 2.0 with a factor of 1000 becomes 2000.0.
 						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM29_PROCPARALOWFLOWCUTONVAL__ParamValueAttr, idx)).GetValueAnyType());
-						double newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
+						double newvalueKonv = CUnitConversion.UnitConversion(newUnit, newvalue, oldUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM29_PROCPARALOWFLOWCUTONVAL, idx, newvalueKonv, null );
 
                     }//if !me.DevicInteraction.UpDownloadActive
@@ -152,21 +149,21 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_CorTB_0_UNIT3_PROCPARAREFERENCETEMP_UNITREL_cil_unit_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
 
-		    ushort oldUnit = 0;
-			ushort newUnit = 0;
+		    ushort newUnit = 0;
+			ushort oldUnit = 0;
 
             // The locals are passed in swapped order against the _cond signature, as in the other
             // relations.
-            StartCompute_attrIdx_CorTB_0_UNIT3_PROCPARAREFERENCETEMP_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+            StartCompute_attrIdx_CorTB_0_UNIT3_PROCPARAREFERENCETEMP_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 
-            if( newUnit != oldUnit && newUnit != xUnits.none)
+            if( oldUnit != newUnit && oldUnit != xUnits.none)
 			{		
 				if ( idx == eOnOfflineIdx.online )
 			 	{
                     if (!me.m_DeviceInteraction.UpDownloadActive)
                     {
 						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM45_PROCPARAREFERENCETEMP__ParamValueAttr, idx)).GetValueAnyType());
-						double newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
+						double newvalueKonv = CUnitConversion.UnitConversion(newUnit, newvalue, oldUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM45_PROCPARAREFERENCETEMP, idx, newvalueKonv, null );
 
                     }//if !me.DevicInteraction.UpDownloadActive
@@ -220,26 +217,26 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_CorTB_0_UNIT4_PROCPARAEPDADJUST_UNITREL_cil_unit_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
 
-		    ushort oldUnit = 0;
-			ushort newUnit = 0;
+		    ushort newUnit = 0;
+			ushort oldUnit = 0;
 
-            StartCompute_attrIdx_CorTB_0_UNIT4_PROCPARAEPDADJUST_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+            StartCompute_attrIdx_CorTB_0_UNIT4_PROCPARAEPDADJUST_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 
-            if( newUnit != oldUnit && newUnit != xUnits.none)
+            if( oldUnit != newUnit && oldUnit != xUnits.none)
 			{		
 				if ( idx == eOnOfflineIdx.online )
 			 	{
                     if (!me.m_DeviceInteraction.UpDownloadActive)
                     {
 						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM35_PROCPARAEPDEMPTYADJUST__ParamValueAttr, idx)).GetValueAnyType());
-						double newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
+						double newvalueKonv = CUnitConversion.UnitConversion(newUnit, newvalue, oldUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM35_PROCPARAEPDEMPTYADJUST, idx, newvalueKonv, null );
 
 						// The second value is converted with the same unit pair. The order of the
 						// two writes does not matter, because neither value is read again after
 						// its write.
 						newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM36_PROCPARAEPDFULLADJUST__ParamValueAttr, idx)).GetValueAnyType());
-						newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
+						newvalueKonv = CUnitConversion.UnitConversion(newUnit, newvalue, oldUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM36_PROCPARAEPDFULLADJUST, idx, newvalueKonv, null );
 
                     }//if !me.DevicInteraction.UpDownloadActive
@@ -295,23 +292,23 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_CorTB_0_UNIT5_PROCPARADENSITYSETVAL_UNITREL_cil_unit_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
 
-          	ushort oldUnit = 0;
-			ushort newUnit = 0;
+          	ushort newUnit = 0;
+			ushort oldUnit = 0;
 
-            StartCompute_attrIdx_CorTB_0_UNIT5_PROCPARADENSITYSETVAL_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+            StartCompute_attrIdx_CorTB_0_UNIT5_PROCPARADENSITYSETVAL_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 
-            if( newUnit != oldUnit && newUnit != xUnits.none)
+            if( oldUnit != newUnit && oldUnit != xUnits.none)
 			{		
 				if ( idx == eOnOfflineIdx.online )
 			 	{
                     if (!me.m_DeviceInteraction.UpDownloadActive)
                     {
 						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM49_PROCPARADENSITYSETVAL__ParamValueAttr, idx)).GetValueAnyType());
-						double newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
+						double newvalueKonv = CUnitConversion.UnitConversion(newUnit, newvalue, oldUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM49_PROCPARADENSITYSETVAL, idx, newvalueKonv, null );
 
 						newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM52_PROCPARADENSITYSETVAL2__ParamValueAttr, idx)).GetValueAnyType());
-						newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
+						newvalueKonv = CUnitConversion.UnitConversion(newUnit, newvalue, oldUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM52_PROCPARADENSITYSETVAL2, idx, newvalueKonv, null );
 
                     }//if !me.DevicInteraction.UpDownloadActive
@@ -365,12 +362,12 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_CorTB_0_UNIT6_SENSCORIOLISPARA_TEMPMEAS_UNITREL_cil_unit_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-   			ushort oldUnit = 0;
-			ushort newUnit = 0;
+   			ushort newUnit = 0;
+			ushort oldUnit = 0;
 
-            StartCompute_attrIdx_CorTB_0_UNIT6_SENSCORIOLISPARA_TEMPMEAS_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+            StartCompute_attrIdx_CorTB_0_UNIT6_SENSCORIOLISPARA_TEMPMEAS_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 
-            if( newUnit != oldUnit && newUnit != xUnits.none)
+            if( oldUnit != newUnit && oldUnit != xUnits.none)
 			{		
 				if ( idx == eOnOfflineIdx.online )
 			 	{
@@ -379,23 +376,23 @@ namespace DeviceDriver.AttributeComputation
 						// Each value is read, converted and written in turn. A failure part way
 						// through leaves the earlier values already converted.
 						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM76_SENSCORIOLISPARAMINTEMPMEAS__ParamValueAttr, idx)).GetValueAnyType());
-						double newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
+						double newvalueKonv = CUnitConversion.UnitConversion(newUnit, newvalue, oldUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM76_SENSCORIOLISPARAMINTEMPMEAS, idx, newvalueKonv, null );
 
 						newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM77_SENSCORIOLISPARAMAXTEMPMEAS__ParamValueAttr, idx)).GetValueAnyType());
-						newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
+						newvalueKonv = CUnitConversion.UnitConversion(newUnit, newvalue, oldUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM77_SENSCORIOLISPARAMAXTEMPMEAS, idx, newvalueKonv, null );
 
 						newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM78_SENSCORIOLISPARAMINTEMPCARR__ParamValueAttr, idx)).GetValueAnyType());
-						newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
+						newvalueKonv = CUnitConversion.UnitConversion(newUnit, newvalue, oldUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM78_SENSCORIOLISPARAMINTEMPCARR, idx, newvalueKonv, null );
 
 						newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM79_SENSCORIOLISPARAMAXTEMPCARR__ParamValueAttr, idx)).GetValueAnyType());
-						newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
+						newvalueKonv = CUnitConversion.UnitConversion(newUnit, newvalue, oldUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM79_SENSCORIOLISPARAMAXTEMPCARR, idx, newvalueKonv, null );
 
 						newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM91_SERVICECORIOLISCARRTUBEDAMPING__ParamValueAttr, idx)).GetValueAnyType());
-						newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
+						newvalueKonv = CUnitConversion.UnitConversion(newUnit, newvalue, oldUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM91_SERVICECORIOLISCARRTUBEDAMPING, idx, newvalueKonv, null );
 
                     }//if !me.DevicInteraction.UpDownloadActive
@@ -453,19 +450,19 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_CorTB_0_UNIT7_SUPERVISIONSIMVAL_UNITREL_cil_unit_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
 
-  			ushort oldUnit = 0;
-			ushort newUnit = 0;
+  			ushort newUnit = 0;
+			ushort oldUnit = 0;
 
-            StartCompute_attrIdx_CorTB_0_UNIT7_SUPERVISIONSIMVAL_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+            StartCompute_attrIdx_CorTB_0_UNIT7_SUPERVISIONSIMVAL_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 
-            if( newUnit != oldUnit && newUnit != xUnits.none)
+            if( oldUnit != newUnit && oldUnit != xUnits.none)
 			{		
 				if ( idx == eOnOfflineIdx.online )
 			 	{
                     if (!me.m_DeviceInteraction.UpDownloadActive)
                     {
 						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_CorTB_0_PARAM82_SUPERVISIONSIMVAL__ParamValueAttr, idx)).GetValueAnyType());
-						double newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
+						double newvalueKonv = CUnitConversion.UnitConversion(newUnit, newvalue, oldUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_CorTB_0_PARAM82_SUPERVISIONSIMVAL, idx, newvalueKonv, null );
 
                     }//if !me.DevicInteraction.UpDownloadActive
@@ -519,19 +516,19 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_TotTB_0_UNIT1_TOTUNIT1_Unit_cil_unit_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
 
-        	ushort oldUnit = 0;
-			ushort newUnit = 0;
+        	ushort newUnit = 0;
+			ushort oldUnit = 0;
 
-            StartCompute_attrIdx_TotTB_0_UNIT1_TOTUNIT1_Unit_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+            StartCompute_attrIdx_TotTB_0_UNIT1_TOTUNIT1_Unit_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 
-            if( newUnit != oldUnit && newUnit != xUnits.none)
+            if( oldUnit != newUnit && oldUnit != xUnits.none)
 			{		
 				if ( idx == eOnOfflineIdx.online )
 			 	{
                     if (!me.m_DeviceInteraction.UpDownloadActive)
                     {
 						double newvalue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue( eAttributeIdx.attrIdx_TotTB_0_PARAM13_TOTSUM1__ParamValueAttr, idx)).GetValueAnyType());
-						double newvalueKonv = CUnitConversion.UnitConversion(oldUnit, newvalue, newUnit);
+						double newvalueKonv = CUnitConversion.UnitConversion(newUnit, newvalue, oldUnit);
 						me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_TotTB_0_PARAM13_TOTSUM1, idx, newvalueKonv, null );
 
                     }//if !me.DevicInteraction.UpDownloadActive

@@ -21,18 +21,18 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___signal_characterizer_0_UNIT2___unit_sc_y_cil_unit_relation_attr( CAttributeComputation me , eAttributeIdx attr , eOnOfflineIdx idx )
         {
             ushort OldUnit=0;
-            ushort dummy = 0;
+            ushort NewUnit = 0;
 
-            // Despite its name, dummy receives the new unit string id from the helper, and OldUnit
+            // NewUnit receives the new unit string id from the helper, and OldUnit
             // receives the id the label held before. The helper is called with informObserver
             // false, so it updates the label silently and observers are told once, at the end of
             // this method.
-            StartCompute_attrIdx___signal_characterizer_0_UNIT2___unit_sc_y_cil_unit_relation_attr_cond( me , attr , idx , false , ref dummy , ref OldUnit );
+            StartCompute_attrIdx___signal_characterizer_0_UNIT2___unit_sc_y_cil_unit_relation_attr_cond( me , attr , idx , false , ref NewUnit , ref OldUnit );
 
             // Conversion runs only when the unit really changed and a previous unit existed. If
             // the old and new ids are equal there is nothing to rescale. An old id of 0 means the
             // label was never set, so there is no source unit to convert from.
-            if  (OldUnit!=dummy && OldUnit!=0)
+            if  (OldUnit!=NewUnit && OldUnit!=0)
             {
                 // Only the CurIdx set holds values that are converted in place. The other index
                 // takes the download branch below.
@@ -47,107 +47,107 @@ namespace DeviceDriver.AttributeComputation
                         // Each point is read through its value attribute, widened to double,
                         // converted, and written back through SetValue. The cast chain throws if
                         // an attribute does not have the expected value type.
-                        double tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        double tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y1_Element1 ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y2_Element2__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y2_Element2 ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y3_Element3__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y3_Element3 ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y4_Element4__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y4_Element4 ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y5_Element5__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y5_Element5 ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y6_Element6__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y6_Element6 ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y7_Element7__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y7_Element7 ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y8_Element8__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y8_Element8 ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y9_Element9__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y9_Element9 ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y10_Element10__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y10_Element10 ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y11_Element11__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y11_Element11 ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y12_Element12__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y12_Element12 ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y13_Element13__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y13_Element13 ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y14_Element14__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y14_Element14 ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y15_Element15__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y15_Element15 ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y16_Element16__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y16_Element16 ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y17_Element17__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y17_Element17 ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y18_Element18__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y18_Element18 ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y19_Element19__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y19_Element19 ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y20_Element20__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y20_Element20 ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___signal_characterizer_0_PARAM16_CURVE_Y21_Element21__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___signal_characterizer_0_PARAM16_CURVE_Y21_Element21 ,idx, tempNewValue, null);
                     }
                 }
@@ -245,16 +245,16 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___integrator_0_UNIT1___unit_it_out_cil_unit_relation_attr( CAttributeComputation me , eAttributeIdx attr , eOnOfflineIdx idx )
         {
             ushort OldUnit=0;
-            ushort dummy = 0;
+            ushort NewUnit = 0;
 
-            // Same pattern as the signal characterizer unit: dummy receives the new unit id and
+            // Same pattern as the signal characterizer unit: NewUnit receives the new unit id and
             // OldUnit the previous one. Observers are notified once, at the end of this method.
-            StartCompute_attrIdx___integrator_0_UNIT1___unit_it_out_cil_unit_relation_attr_cond( me , attr , idx , false , ref dummy , ref OldUnit );
+            StartCompute_attrIdx___integrator_0_UNIT1___unit_it_out_cil_unit_relation_attr_cond( me , attr , idx , false , ref NewUnit , ref OldUnit );
 
             // Skipped when the unit is unchanged or no previous unit was recorded (old id 0). For
             // example, switching from unit A to unit B converts, A to A does not, and 0 to A does
             // not.
-            if  (OldUnit!=dummy && OldUnit!=0)
+            if  (OldUnit!=NewUnit && OldUnit!=0)
             {
                 // Only the CurIdx set is converted. The other index falls through to the destroy
                 // branch.
@@ -269,37 +269,37 @@ namespace DeviceDriver.AttributeComputation
                         double tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___integrator_0_PARAM8_OUT2_VALUE__ParamValueAttr,idx))).GetValueAnyType());
                         // Called as (new unit, value, old unit). The same argument order is used
                         // for every converted parameter below.
-                        double tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        double tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___integrator_0_PARAM8_OUT2_VALUE ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___integrator_0_PARAM7_TOTAL_SP__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___integrator_0_PARAM7_TOTAL_SP ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___integrator_0_PARAM24_STOTAL__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___integrator_0_PARAM24_STOTAL ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___integrator_0_PARAM25_RTOTAL__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___integrator_0_PARAM25_RTOTAL ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___integrator_0_PARAM26_SRTOTAL__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___integrator_0_PARAM26_SRTOTAL ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___integrator_0_PARAM27_SSP__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___integrator_0_PARAM27_SSP ,idx, tempNewValue, null);
 
                         // ParamValue
                         tempOldValue = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___integrator_0_PARAM31_PRE_TRIP__ParamValueAttr,idx))).GetValueAnyType());
-                        tempNewValue = CUnitConversion.UnitConversion(dummy,tempOldValue,OldUnit);
+                        tempNewValue = CUnitConversion.UnitConversion(NewUnit,tempOldValue,OldUnit);
                         me.m_DeviceInteraction.SetValue( DeviceDriver.Types.eParamIdx.idxParam___integrator_0_PARAM31_PRE_TRIP ,idx, tempNewValue, null);
                     }
                 }

@@ -96,16 +96,16 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_TotTB_0_UNIT2_TOTUNIT2_Unit_cil_unit_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
             // Variablendeklaration ///////////////////////////////////////////////////////////////
-            ushort oldUnit = 0, newUnit = 0;
-            StartCompute_attrIdx_TotTB_0_UNIT2_TOTUNIT2_Unit_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
-            if (newUnit != oldUnit && newUnit != 0)
+            ushort newUnit = 0, oldUnit = 0;
+            StartCompute_attrIdx_TotTB_0_UNIT2_TOTUNIT2_Unit_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
+            if (oldUnit != newUnit && oldUnit != 0)
             {
                 if (idx == global::Types.eOnOfflineIdx.Device)
                 {
                     if (!me.m_DeviceInteraction.UpDownloadActive)
                     {
                         double value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM19_TOTSUM2__ParamValueAttr, idx)).GetValueAnyType());
-                        double convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        double convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM19_TOTSUM2, idx, convertedValue, null);
                     }
                 } 
@@ -163,16 +163,16 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_TotTB_0_UNIT3_TOTUNIT3_Unit_cil_unit_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
             // Variablendeklaration ///////////////////////////////////////////////////////////////
-            ushort oldUnit = 0, newUnit = 0;
-            StartCompute_attrIdx_TotTB_0_UNIT3_TOTUNIT3_Unit_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
-            if (newUnit != oldUnit && newUnit != 0)
+            ushort newUnit = 0, oldUnit = 0;
+            StartCompute_attrIdx_TotTB_0_UNIT3_TOTUNIT3_Unit_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
+            if (oldUnit != newUnit && oldUnit != 0)
             {
                 if (idx == global::Types.eOnOfflineIdx.Device)
                 {
                     if (!me.m_DeviceInteraction.UpDownloadActive)
                     {
                         double value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM25_TOTSUM3__ParamValueAttr, idx)).GetValueAnyType());
-                        double convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        double convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM25_TOTSUM3, idx, convertedValue, null);
                     }
                 } 
@@ -230,25 +230,25 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
             // Variablendeklaration ///////////////////////////////////////////////////////////////
-            ushort oldUnit = 0, newUnit = 0;
-            StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
-            if (newUnit != oldUnit && newUnit != 0)
+            ushort newUnit = 0, oldUnit = 0;
+            StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
+            if (oldUnit != newUnit && oldUnit != 0)
             {
                 if (idx == global::Types.eOnOfflineIdx.Device)
                 {
                     if (!me.m_DeviceInteraction.UpDownloadActive)
                     {
                         double value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        double convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        double convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, convertedValue, null);
                         value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, convertedValue, null);
                         value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
-                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM10_XD_SCALE1_EU_100, idx, convertedValue, null);
                         value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
-                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM10_XD_SCALE2_EU_0, idx, convertedValue, null);
                     }
                 } 
@@ -311,52 +311,52 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_0_UNIT2___unit_ai_out_cil_unit_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
             // Variablendeklaration ///////////////////////////////////////////////////////////////
-            ushort oldUnit = 0, newUnit = 0;
-            StartCompute_attrIdx___analog_input_block_0_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
-            if (newUnit != oldUnit && newUnit != 0)
+            ushort newUnit = 0, oldUnit = 0;
+            StartCompute_attrIdx___analog_input_block_0_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
+            if (oldUnit != newUnit && oldUnit != 0)
             {
                 if (idx == global::Types.eOnOfflineIdx.Device)
                 {
                     if (!me.m_DeviceInteraction.UpDownloadActive)
                     {
                         double value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM8_OUT2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        double convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        double convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM8_OUT2_VALUE, idx, convertedValue, null);
                         value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
-                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM11_OUT_SCALE1_EU_100, idx, convertedValue, null);
                         value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
-                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM11_OUT_SCALE2_EU_0, idx, convertedValue, null);
                         value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM17_LOW_CUT__ParamValueAttr, idx)).GetValueAnyType());
-                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM17_LOW_CUT, idx, convertedValue, null);
                         value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM7_PV2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM7_PV2_VALUE, idx, convertedValue, null);
                         value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM26_HI_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
-                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM26_HI_HI_LIM, idx, convertedValue, null);
                         value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM28_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
-                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM28_HI_LIM, idx, convertedValue, null);
                         value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM30_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
-                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM30_LO_LIM, idx, convertedValue, null);
                         value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM32_LO_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
-                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM32_LO_LO_LIM, idx, convertedValue, null);
                         value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM33_HI_HI_ALM5_VALUE, idx, convertedValue, null);
                         value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM34_HI_ALM5_VALUE, idx, convertedValue, null);
                         value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM35_LO_ALM5_VALUE, idx, convertedValue, null);
                         value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        convertedValue = DeviceDriver.Types.CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM36_LO_LO_ALM5_VALUE, idx, convertedValue, null);
                     }
                 } 
