@@ -134,9 +134,10 @@ namespace DeviceDriver.AttributeIdTable
             for (int p = 0; p < CParameterTable.Count; p++)
             {
                 eParamIdx param = (eParamIdx)p;
+                eAttributeIdx valueAttr = CAttributeIdx.ParamIdx2ValueAttrIdx(param);
                 int t = CParameterTable.GetTLOId(param);
                 add(t, eTLOKind.KIND_CLASS);
-                set(t, 7, CAttributeIdx.ParamIdx2ValueAttrIdx((eParamIdx)p));
+                set(t, 7, valueAttr);
                 string name = CParameterTable.GetName(param);
                 eAttributeIdx list;
                 if (!lists.TryGetValue(p, out list))
@@ -146,7 +147,7 @@ namespace DeviceDriver.AttributeIdTable
                 set(t, 15, CParameterTable.GetActionsAttribute(param, "_cil_post_edit_actions_attr"));
                 string dd = CParameterTable.GetDDName(param);
                 if (dd.Length > 0)
-                    s_ValueAttrByDDName[dd] = CAttributeIdx.ParamIdx2ValueAttrIdx((eParamIdx)p);
+                    s_ValueAttrByDDName[dd] = valueAttr;
             }
             for (int i = 0; i < Methods.GetLength(0); i++)
             {
